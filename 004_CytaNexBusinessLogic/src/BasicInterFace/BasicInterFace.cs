@@ -1,0 +1,186 @@
+using System;
+using CytaNex.DataAccess;
+using System.Data.Linq.Mapping;
+
+namespace CytaNex.BusinessLogic.BasicInterFace
+{
+    #region 建立「縣市地區檔」實體類別
+    /// <summary>
+    /// Region exposes Reg_No and Reg_Id as read-only, so a loaded region cannot have its key
+    /// changed through this type. The backing fields are protected internal so NewRegion and code
+    /// in this assembly can still set them.
+    /// </summary>
+    public class Region : BaseInterFace
+    {
+        /// <summary>
+        /// Reg_No and Reg_Id are only assignable through NewRegion or from inside this assembly.
+        /// </summary>
+        protected internal string _reg_no;
+        public string Reg_No { get { return _reg_no; } }
+        protected internal string _reg_id;
+        public string Reg_Id { get { return _reg_id; } }
+        private string _reg_name;
+        public string Reg_Name { get { return _reg_name; } set { _reg_name = value; } }
+        /// <summary>
+        /// The rate and fee fields are nullable, so null means no value was given, which is not the
+        /// same as zero. Code that does arithmetic on them must handle null first.
+        /// </summary>
+        private decimal? _reg_rate1;
+        public decimal? Reg_Rate1 { get { return this._reg_rate1; } set { this._reg_rate1 = value; } }
+        private decimal? _reg_rate2;
+        public decimal? Reg_Rate2 { get { return this._reg_rate2; } set { this._reg_rate2 = value; } }
+        private decimal? _reg_rate3;
+        public decimal? Reg_Rate3 { get { return this._reg_rate3; } set { this._reg_rate3 = value; } }
+        /// <summary>
+        /// Reg_Rate4 is an integer, unlike the other three rates, which are decimal.
+        /// </summary>
+        private int? _reg_rate4;
+        public int? Reg_Rate4 { get { return this._reg_rate4; } set { this._reg_rate4 = value; } }
+        private string _reg_long;
+        public string Reg_Long { get { return this._reg_long; } set { this._reg_long = value; } }
+        private string _reg_path;
+        public string Reg_Path { get { return this._reg_path; } set { this._reg_path = value; } }
+        private string _reg_bigarea;
+        public string Reg_Bigarea { get { return this._reg_bigarea; } set { this._reg_bigarea = value; } }
+        private decimal? _reg_bcarstdfee;
+        public decimal? Reg_Bcarstdfee { get { return this._reg_bcarstdfee; } set { this._reg_bcarstdfee = value; } }
+        private decimal? _reg_mcarstdfee;
+        public decimal? Reg_Mcarstdfee { get { return this._reg_mcarstdfee; } set { this._reg_mcarstdfee = value; } }
+        private decimal? _reg_scarstdfee;
+        public decimal? Reg_Scarstdfee { get { return this._reg_scarstdfee; } set { this._reg_scarstdfee = value; } }
+        private decimal? _reg_ucarstdfee;
+        public decimal? Reg_Ucarstdfee { get { return this._reg_ucarstdfee; } set { this._reg_ucarstdfee = value; } }
+    }
+
+    /// <summary>
+    /// NewRegion is used when a region is created and its key has to be filled in. The new
+    /// properties hide the read-only ones, so a variable typed as Region still sees only the
+    /// getters.
+    /// </summary>
+    public class NewRegion : Region
+    {
+        public new string Reg_No { get { return _reg_no; } set { _reg_no = value; } }
+        public new string Reg_Id { get { return _reg_id; } set { _reg_id = value; } }
+    }
+    #endregion
+}
+
+namespace CytaNex.BusinessLogic
+{
+    #region 建立「原料 標準白紙」實體類別
+
+    /// <summary>
+    /// Std_Pid and Std_Id together form the composite key, so a grade is identified by the pair and
+    /// not by either value alone.
+    /// </summary>
+    [Table(Name = "Stdpaper")]
+    internal class StdpaperEntity : BaseEntity<StdpaperEntity>
+    {
+        private string _Std_Pid;
+        [Column(DbType = "NVarChar(3) NOT NULL", IsPrimaryKey = true)]
+        public string Std_Pid { get { return this._Std_Pid; } set { this._Std_Pid = value; } }
+
+        private string _Std_Id;
+        [Column(DbType = "NChar(2) NOT NULL", IsPrimaryKey = true)]
+        public string Std_Id { get { return this._Std_Id; } set { this._Std_Id = value; } }
+
+        private int _Std_Basew;
+        /// <summary>
+        /// Every non-key column uses UpdateCheck.Never, so LINQ to SQL leaves them out of its
+        /// optimistic concurrency check. Updates are matched on the key only, and a concurrent edit
+        /// can be overwritten without a conflict being raised.
+        /// </summary>
+        [Column(DbType = "Int NOT NULL", UpdateCheck = UpdateCheck.Never)]
+        public int Std_Basew { get { return this._Std_Basew; } set { this._Std_Basew = value; } }
+
+        private Decimal _Std_Height;
+        /// <summary>
+        /// The Decimal(6,2) columns hold at most 9999.99. Larger values or extra decimal places
+        /// will not fit the column.
+        /// </summary>
+        [Column(DbType = "Decimal(6,2) NOT NULL", UpdateCheck = UpdateCheck.Never)]
+        public Decimal Std_Height { get { return this._Std_Height; } set { this._Std_Height = value; } }
+
+        private string _Std_Level;
+        [Column(DbType = "NChar(4) NOT NULL", UpdateCheck = UpdateCheck.Never)]
+        public string Std_Level { get { return this._Std_Level; } set { this._Std_Level = value; } }
+
+        private Decimal _Std_Pressure;
+        /// <summary>
+        /// The Decimal(16,6) columns keep six decimal places, so values with more digits after the
+        /// point lose precision when stored.
+        /// </summary>
+        [Column(DbType = "Decimal(16,6) NOT NULL", UpdateCheck = UpdateCheck.Never)]
+        public Decimal Std_Pressure { get { return this._Std_Pressure; } set { this._Std_Pressure = value; } }
+
+        private Decimal _Std_Broken;
+        [Column(DbType = "Decimal(16,6) NOT NULL", UpdateCheck = UpdateCheck.Never)]
+        public Decimal Std_Broken { get { return this._Std_Broken; } set { this._Std_Broken = value; } }
+
+        private Decimal _Std_Water;
+        [Column(DbType = "Decimal(16,6) NOT NULL", UpdateCheck = UpdateCheck.Never)]
+        public Decimal Std_Water { get { return this._Std_Water; } set { this._Std_Water = value; } }
+
+        private Decimal _Std_Price;
+        [Column(DbType = "Decimal(16,6) NOT NULL", UpdateCheck = UpdateCheck.Never)]
+        public Decimal Std_Price { get { return this._Std_Price; } set { this._Std_Price = value; } }
+
+        private Decimal _Std_Lprice;
+        [Column(DbType = "Decimal(16,6) NOT NULL", UpdateCheck = UpdateCheck.Never)]
+        public Decimal Std_Lprice { get { return this._Std_Lprice; } set { this._Std_Lprice = value; } }
+
+        private Decimal _Std_Uweight;
+        [Column(DbType = "Decimal(16,6) NOT NULL", UpdateCheck = UpdateCheck.Never)]
+        public Decimal Std_Uweight { get { return this._Std_Uweight; } set { this._Std_Uweight = value; } }
+
+        private string _Std_Degree;
+        [Column(DbType = "NVarChar(3) NOT NULL", UpdateCheck = UpdateCheck.Never)]
+        public string Std_Degree { get { return this._Std_Degree; } set { this._Std_Degree = value; } }
+
+        private string _Std_Remark;
+        /// <summary>
+        /// This column is NOT NULL, so a null remark fails on insert. Use an empty string when
+        /// there is no remark.
+        /// </summary>
+        [Column(DbType = "NVarChar(100) NOT NULL", UpdateCheck = UpdateCheck.Never)]
+        public string Std_Remark { get { return this._Std_Remark; } set { this._Std_Remark = value; } }
+
+        private int _Std_Seq;
+        [Column(DbType = "Int NOT NULL", UpdateCheck = UpdateCheck.Never)]
+        public int Std_Seq { get { return this._Std_Seq; } set { this._Std_Seq = value; } }
+
+        private Decimal _Std_Basewc;
+        [Column(DbType = "Decimal(6,2) NOT NULL", UpdateCheck = UpdateCheck.Never)]
+        public Decimal Std_Basewc { get { return this._Std_Basewc; } set { this._Std_Basewc = value; } }
+
+        private Decimal _Std_Widthc;
+        [Column(DbType = "Decimal(6,2) NOT NULL", UpdateCheck = UpdateCheck.Never)]
+        public Decimal Std_Widthc { get { return this._Std_Widthc; } set { this._Std_Widthc = value; } }
+
+        private Decimal _Std_Waterc;
+        [Column(DbType = "Decimal(6,2) NOT NULL", UpdateCheck = UpdateCheck.Never)]
+        public Decimal Std_Waterc { get { return this._Std_Waterc; } set { this._Std_Waterc = value; } }
+
+        private Decimal _Std_Deductc;
+        [Column(DbType = "Decimal(6,2) NOT NULL", UpdateCheck = UpdateCheck.Never)]
+        public Decimal Std_Deductc { get { return this._Std_Deductc; } set { this._Std_Deductc = value; } }
+
+        private Decimal _Std_Diameterc;
+        [Column(DbType = "Decimal(6,2) NOT NULL", UpdateCheck = UpdateCheck.Never)]
+        public Decimal Std_Diameterc { get { return this._Std_Diameterc; } set { this._Std_Diameterc = value; } }
+
+        private int _Std_Lbasew;
+        [Column(DbType = "Int NOT NULL", UpdateCheck = UpdateCheck.Never)]
+        public int Std_Lbasew { get { return this._Std_Lbasew; } set { this._Std_Lbasew = value; } }
+
+        private int _Std_Prodbasew;
+        [Column(DbType = "Int NOT NULL", UpdateCheck = UpdateCheck.Never)]
+        public int Std_Prodbasew { get { return this._Std_Prodbasew; } set { this._Std_Prodbasew = value; } }
+
+        private int _Std_Costbasew;
+        [Column(DbType = "Int NOT NULL", UpdateCheck = UpdateCheck.Never)]
+        public int Std_Costbasew { get { return this._Std_Costbasew; } set { this._Std_Costbasew = value; } }
+    }
+
+    #endregion
+}
