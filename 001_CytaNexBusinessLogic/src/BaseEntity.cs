@@ -4,7 +4,7 @@ using System.Collections.Generic;
 using System.Linq;
 using System.Linq.Expressions;
 using System.Reflection;
-using CytaNex.Linq.DynamicLinq;
+using System.Linq.Dynamic.Core;
 using System.Data.Linq.Mapping;
 
 namespace CytaNex.BusinessLogic

@@ -1,6 +1,6 @@
 using CytaNex.BusinessLogic;
 using CytaNex.DataAccess;
-using CytaNex.Linq.DynamicLinq;
+using System.Linq.Dynamic.Core;
 namespace CytaNex.BusinessLogic
 {
     /// <summary>

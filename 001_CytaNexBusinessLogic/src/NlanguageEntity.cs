@@ -8,8 +8,7 @@ using System.Linq.Expressions;
 using CytaNex.BusinessLogic.BasicInterFace;
 using System.Data.Common;
 using System.Data;
-using CytaNex.Linq;
-using CytaNex.Linq.DynamicLinq;
+using System.Linq.Dynamic.Core;
 namespace CytaNex.BusinessLogic
 {
     /// <summary>

@@ -2,12 +2,12 @@ using System.Data.Linq.Mapping;
 using System.Data.Linq;
 using System.Data.Common;
 using System.Data;
+using System.Linq;
 using System.Linq.Expressions;
 using CytaNex.DataAccess;
 using CytaNex.BusinessLogic;
 using CytaNex.BusinessLogic.BasicInterFace;
-using CytaNex.Linq;
-using CytaNex.Linq.DynamicLinq;
+using System.Linq.Dynamic.Core;
 
 namespace CytaNex.BusinessLogic
 {
@@ -114,6 +114,14 @@ namespace CytaNex.BusinessLogic
                 _Nlf_Defaultvalue = value;
             }
         }       //預設語言資料
+
+        /// <summary>
+        /// 取得唯一 Table: one row a distinct Nlf_Table with its Nlf_Memo
+        /// </summary>
+        public static IQueryable<TableList> GetTableList()
+        {
+            return GetData().AsEnumerable().GroupBy(a => a.Nlf_Table).Select(g => new TableList { Nlf_Table = g.Key, Nlf_Memo = g.First().Nlf_Memo }).ToList().AsQueryable();
+        }
 
         /// <summary>
         /// Lightweight pair of table name and memo, carrying no key or language data.
