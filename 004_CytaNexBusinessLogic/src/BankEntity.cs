@@ -2,7 +2,7 @@ using System;
 using System.Linq;
 using System.Data.Linq.Mapping;
 using CytaNex.DataAccess;
-using CytaNex.Linq.DynamicLinq;
+using System.Linq.Dynamic.Core;
 using System.Linq.Expressions;
 
 namespace CytaNex.BusinessLogic {

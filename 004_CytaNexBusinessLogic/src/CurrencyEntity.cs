@@ -1,7 +1,7 @@
 using System;
 using System.Data;
 using System.Data.Common;
-using DataAccess;
+using CytaNex.DataAccess;
 using System.Data.Linq;
 using System.Data.Linq.Mapping;
 

@@ -4,7 +4,7 @@ using System.Linq.Expressions;
 using System.Data.Linq.Mapping;
 
 using CytaNex.DataAccess;
-using CytaNex.Linq.DynamicLinq;
+using System.Linq.Dynamic.Core;
 
 namespace CytaNex.BusinessLogic
 {

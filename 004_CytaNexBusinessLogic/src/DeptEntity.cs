@@ -7,7 +7,7 @@ using System.Net.Sockets;
 using System.Management;
 
 using CytaNex.DataAccess;
-using CytaNex.Linq.DynamicLinq;
+using System.Linq.Dynamic.Core;
 using System.Data.Linq.Mapping;
 namespace CytaNex.BusinessLogic
 {

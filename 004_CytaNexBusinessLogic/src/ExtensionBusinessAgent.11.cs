@@ -1,5 +1,5 @@
 using System;
-using DataAccess;
+using CytaNex.DataAccess;
 using System.Linq;
 using System.Linq.Expressions;
 using CytaNex.BusinessLogic.BasicInterFace;

@@ -3,7 +3,7 @@ namespace CytaNex.BusinessLogic
     using System;
     using System.Data;
     using System.Linq;
-    using System.Linq.Dynamic;
+    using System.Linq.Dynamic.Core;
     using System.Linq.Expressions;
     using System.Reflection;
     using System.Text;
@@ -13,7 +13,6 @@ namespace CytaNex.BusinessLogic
     using CytaNex.BusinessLogic.BasicInterFace;
 
     //Global
-    using CytaNex.BusinessLogic.Entity;
 
     public static partial class ExtensionBusinessAgent
     {

@@ -10,7 +10,7 @@ using System.Security.Cryptography;
 
 namespace CytaNex.BusinessLogic
 {
-    public static class ExtensionBusinessAgent
+    public static partial class ExtensionBusinessAgent
     {
         #region - GetDataTable -
 

@@ -1,7 +1,7 @@
 using System;
 using System.Linq;
 using System.Data.Linq;
-using DataAccess;
+using CytaNex.DataAccess;
 using CytaNex.BusinessLogic.BasicInterFace;
 
 namespace CytaNex.BusinessLogic

@@ -6,13 +6,13 @@ using System.Text;
 using System.Data.Linq;
 
 using CytaNex.BusinessLogic;
-using DynamicLinq;
+using System.Linq.Dynamic.Core;
 using CytaNex.BusinessLogic.BasicInterFace;
 using System.Data;
 
 namespace CytaNex.BusinessLogic
 {
-	public static class ExtensionBusinessAgent
+	public static partial class ExtensionBusinessAgent
 	{
 		public static IQueryable<TrusteeUserList> GetTrusteeUserList(this BusinessAgentBase value)
 		{

@@ -3,7 +3,7 @@ using System.Data;
 using System.Data.Linq;
 using System.Data.SqlClient;
 using System.Linq;
-using DynamicLinq;
+using System.Linq.Dynamic.Core;
 using CytaNex;
 using CytaNex.BusinessLogic.BasicInterFace;
 using CytaNex.DataAccess;

@@ -34,7 +34,7 @@ namespace CytaNex.BusinessLogic
                 // Trimming inside the projection means every caller gets trimmed text without
                 // trimming it again. The nullable casts keep null database values as null instead
                 // of forcing defaults.
-                query = from obj in source select new Company { 
+                query = from obj in source select new NewCompany { 
                     Com_Id = obj.Com_Id.Trim(), 
                     Com_Name = obj.Com_Name.Trim(), 
                     Com_Ename = obj.Com_Ename.Trim(), 

@@ -11,10 +11,9 @@ namespace CytaNex.BusinessLogic
         public static Employee GetEmployeeByPK(this BusinessAgentBase value, string emp_uid, string emp_id)
         {
             QueryCondition<Employee> condition = new QueryCondition<Employee>();
-            condition.
-                addCondition(p => p.Emp_Uid, Compare.Equal, emp_uid).
-                addAnd().
-                addCondition(p => p.Emp_Id, Compare.Equal, emp_id);
+            condition.addCondition(p => p.Emp_Uid, Compare.Equal, emp_uid);
+            condition.addAnd();
+            condition.addCondition(p => p.Emp_Id, Compare.Equal, emp_id);
 
             // Both keys must match for a row to qualify. If no row matches, FirstOrDefault returns
             // null, so callers must check for null; if several match, only the first is returned.

@@ -3,7 +3,7 @@ using System.Linq;
 using System.Linq.Expressions;
 using System.Reflection;
 using System.Text;
-using DynamicLinq;
+using System.Linq.Dynamic.Core;
 using CytaNex.BusinessLogic.BasicInterFace;
 using System.Data;
 

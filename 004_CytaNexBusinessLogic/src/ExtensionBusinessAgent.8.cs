@@ -74,7 +74,7 @@ namespace CytaNex.BusinessLogic {
         // The query is deferred, so this try block only guards building it. Errors raised while
         // rows are read, such as in FirstOrDefault, reach the caller without this wrapper.
         qrylist=from obj in enlist  
-                select new Corp {
+                select new NewCorp {
                   // Text fields are trimmed inside the projection, so callers always receive
                   // trimmed values. Fields copied without Trim keep their stored value.
                   Corp_No = obj.Corp_No.Trim(),
@@ -184,7 +184,7 @@ namespace CytaNex.BusinessLogic {
         // Same deferred projection as the supplier query. Rows are read and trimmed only when the
         // caller enumerates the result.
         qrylist=from obj in enlist  
-                select new Corpaccount {
+                select new NewCorpaccount {
                   Cact_Corp = obj.Cact_Corp.Trim(),
                   Cact_Account = obj.Cact_Account.Trim(),
                   Cact_Id = obj.Cact_Id.Trim(),

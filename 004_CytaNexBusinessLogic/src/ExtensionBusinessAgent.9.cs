@@ -35,7 +35,7 @@ namespace CytaNex.BusinessLogic
                     dboqry = MachineEntity.GetData(qrycond, qryobj.getVaues());
 
                 qry = from obj in dboqry
-                      select new Machine()
+                      select new NewMachine()
                       {
                            // Trim runs inside the projection, so a null in any trimmed column
                            // throws when the row is read; untrimmed numeric fields pass through

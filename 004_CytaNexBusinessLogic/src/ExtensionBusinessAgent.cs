@@ -14,8 +14,6 @@ namespace CytaNex.BusinessLogic
     /// </summary>
     public static partial class ExtensionBusinessAgent
     {
-        //對應客戶密碼表的Key
-        private const string goldkey = "GOLDKEY_PLACEHOLDER";
 
         /// <summary>
         /// 取得單號-四位數填入userid
@@ -491,11 +489,11 @@ namespace CytaNex.BusinessLogic
             // The three key conditions are joined with addAnd between them, so every added
             // condition except the last must be followed by addAnd.
             QueryCondition<Trustee> qry = new QueryCondition<Trustee>();
-            qry.addCondition(p => p.Trt_Emp, Compare.EqualTo, trt_emp);
+            qry.addCondition(p => p.Trt_Emp, Compare.Equal, trt_emp);
             qry.addAnd();
-            qry.addCondition(p => p.Trt_Module, Compare.EqualTo, trt_module);
+            qry.addCondition(p => p.Trt_Module, Compare.Equal, trt_module);
             qry.addAnd();
-            qry.addCondition(p => p.Trt_Id, Compare.EqualTo, trt_id);
+            qry.addCondition(p => p.Trt_Id, Compare.Equal, trt_id);
             // FirstOrDefault returns null when nothing matches. This differs from the other ByPK
             // lookups, which return an empty object, so callers must check for null here.
             return value.DataQuery(qry).FirstOrDefault();

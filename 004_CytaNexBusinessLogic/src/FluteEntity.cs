@@ -1,7 +1,7 @@
 using System;
 using System.Data.Linq.Mapping;
 using System.Security.Cryptography;
-using DataAccess;
+using CytaNex.DataAccess;
 
 namespace CytaNex.BusinessLogic
 {

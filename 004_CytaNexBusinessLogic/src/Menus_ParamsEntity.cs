@@ -1,7 +1,7 @@
 using System;
 using System.Data.Linq.Mapping;
 using CytaNex.DataAccess;
-using CytaNex.Linq.DynamicLinq;
+using System.Linq.Dynamic.Core;
 using System.Linq.Expressions;
 
 namespace CytaNex.BusinessLogic

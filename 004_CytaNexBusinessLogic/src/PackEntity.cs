@@ -1,6 +1,6 @@
 using System;
 using System.Data.Linq.Mapping;
-using DataAccess;
+using CytaNex.DataAccess;
 
 namespace CytaNex.BusinessLogic
 {

@@ -1,6 +1,6 @@
 using System.Data.Linq.Mapping;
 using CytaNex.DataAccess;
-using CytaNex.Linq.DynamicLinq;
+using System.Linq.Dynamic.Core;
 using System.Linq.Expressions;
 
 

@@ -1,6 +1,5 @@
 using System;
 using System.Linq;
-using CytaNex.BusinessLogic.SystemSetupInterFace;
 
 namespace CytaNex.BusinessLogic.BasicInterFace
 {

@@ -3,7 +3,7 @@ using System.Data.Linq;
 using System.Linq.Expressions;
 using CytaNex.BusinessLogic;
 using CytaNex.DataAccess;
-using CytaNex.Linq.DynamicLinq;
+using System.Linq.Dynamic.Core;
 
 namespace CytaNex.BusinessLogic.BasicInterFace
 {

@@ -2,7 +2,7 @@ using System.Data.Linq;
 
 using CytaNex.BusinessLogic;
 
-using DynamicLinq;
+using System.Linq.Dynamic.Core;
 
 namespace CytaNex.BusinessLogic.BasicInterFace
 {

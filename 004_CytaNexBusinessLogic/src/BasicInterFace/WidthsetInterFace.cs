@@ -1,5 +1,5 @@
 using System.Data.Linq.Mapping;
-using DataAccess;
+using CytaNex.DataAccess;
 using System.Data.Linq;
 
 using CytaNex.BusinessLogic;
