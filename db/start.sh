@@ -1,8 +1,9 @@
 #!/bin/sh
 # Starts MariaDB (the stand-in for SQL Server) on 127.0.0.1:3306 in MSSQL mode, with its data in
-# db/data, and creates the database cytanex from db/schema.sql when it is not there yet.
+# $CYTANEX_DB_DIR (default /tmp/cytanex-db, a place the mysql user can reach), and creates the
+# database cytanex from db/schema.sql when it is not there yet.
 set -e
-DIR="$(cd "$(dirname "$0")" && pwd)/data"
+DIR="${CYTANEX_DB_DIR:-/tmp/cytanex-db}"
 if [ ! -d "$DIR/mysql" ]; then
     mkdir -p "$DIR"
     chown mysql:mysql "$DIR" 2>/dev/null || true
