@@ -193,20 +193,15 @@ namespace CytaNex.BusinessLogic
                         //確定要寫入的TABLE 是否需要 同各公司同步
                         if (CheckIsSync(entity.GetType().Name.Replace("Entity", "")))
                         {
-                            Entity entity_new;
+                            // Unlike Insert, the same entity object is reused and its company
+                            // field is changed before each update. It keeps the last company's id
+                            // after the loop.
                             string CompanyField = entity.GetType().GetProperties()[0].Name.Split('_')[0] + "_Id";
                             var list = db.GetTable<CompanyEntity>().ToList();
                             for (int i = 0; i < list.Count(); i++)
                             {
-                                // As in Insert, each company gets its own copy, since one object
-                                // cannot be attached to the data context twice.
-                                entity_new = new Entity();
-                                foreach (var p in entity.GetType().GetProperties())
-                                {
-                                    entity_new.GetType().GetProperty(p.Name).SetValue(entity_new, p.GetValue(entity, null), null);
-                                }
-                                entity_new.GetType().GetProperty(CompanyField).SetValue(entity_new, list[i].Com_Id, null);
-                                flag = db.Update(entity_new);
+                                entity.GetType().GetProperty(CompanyField).SetValue(entity, list[i].Com_Id, null);
+                                flag = db.Update(entity);
                             }
                         }
                         else

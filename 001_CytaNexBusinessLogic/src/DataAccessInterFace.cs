@@ -40,11 +40,17 @@ namespace CytaNex.DataAccess
             return Submit();
         }
 
+        /// <summary>
+        /// Runs on a context of its own, so one object can be updated again (BaseEntity does so for each company of a synced table).
+        /// </summary>
         public bool Update<T>(T entity) where T : class
         {
-            GetTable<T>().Attach(entity);
-            Refresh(RefreshMode.KeepCurrentValues, entity);
-            return Submit();
+            using (var db = new DataAccessInterFace())
+            {
+                db.GetTable<T>().Attach(entity);
+                db.Refresh(RefreshMode.KeepCurrentValues, entity);
+                return db.Submit();
+            }
         }
 
         /// <summary>
