@@ -126,12 +126,9 @@ namespace CytaNex.BusinessLogic
                     IQueryable<TrusteeEntity> tb_trustee = dc.GetTable<TrusteeEntity>();
                     IQueryable<EmployeeEntity> tb_employee = dc.GetTable<EmployeeEntity>();
 
-                    // The join compares concatenated strings, so a Trt_Emp/Trt_Id pair matches
-                    // whenever the two strings join to the same text as Emp_Uid/Emp_Id, e.g.
-                    // "A1"+"23" equals "A12"+"3".
                     var user = from a in tb_trustee
                                join b in tb_employee
-                               on a.Trt_Emp + a.Trt_Id equals b.Emp_Uid + b.Emp_Id
+                               on new { E = a.Trt_Emp, I = a.Trt_Id } equals new { E = b.Emp_Uid, I = b.Emp_Id }
                                orderby a.Trt_Emp
                                select new UserList
                                {
