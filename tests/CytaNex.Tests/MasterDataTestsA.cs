@@ -40,7 +40,7 @@ namespace CytaNex.Tests
                 m.Update(got);
                 Assert.Equal("Q1", m.DataQuery(Where<Company>(p => p.Com_Name, "H2 co2")).Single().Com_Id);
                 got.Com_Serialno = "H2 no licence"; // a serial that does not decrypt to Com_Na gives -1
-                Assert.Throws<Exception>(() => m.Update(got));
+                Assert.Equal("msg0028", Assert.Throws<Exception>(() => m.Update(got)).Message);
             }
             finally { m.Delete(m.GetCompanyByPK("Q1")); }
             Assert.Null(m.GetCompanyByPK("Q1"));
