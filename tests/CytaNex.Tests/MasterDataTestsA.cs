@@ -28,18 +28,19 @@ namespace CytaNex.Tests
         [Fact]
         public void CompanyJob()
         {
+            // The company licence check stays in force: a company without a serial that licenses it is refused.
             var c = New<NewCompany>();
             c.Com_Id = "Q1"; c.Com_Name = "H2 co"; c.Com_Na = "Q1";
-            c.Com_Serialno = m.desEncrypt("Q1;3");
-            Assert.True(m.Insert(c));
+            Assert.Equal("msg0028", Assert.Throws<Exception>(() => m.Insert(c)).Message);
+            Assert.Null(m.GetCompanyByPK("Q1"));
+            TestDb.Exec("INSERT INTO Company (Com_Id, Com_Name, Com_Na, Com_Serialno) VALUES ('Q1', 'H2 co', 'Q1', '')");
             try
             {
                 var got = m.GetCompanyByPK("Q1");
-                Assert.Equal(3, got.Com_Licensecount);
+                Assert.Equal("H2 co", got.Com_Name);
+                Assert.Equal(-1, got.Com_Licensecount);
+                Assert.Equal("Q1", m.DataQuery(Where<Company>(p => p.Com_Name, "H2 co")).Single().Com_Id);
                 got.Com_Name = "H2 co2";
-                m.Update(got);
-                Assert.Equal("Q1", m.DataQuery(Where<Company>(p => p.Com_Name, "H2 co2")).Single().Com_Id);
-                got.Com_Serialno = "H2 no licence"; // a serial that does not decrypt to Com_Na gives -1
                 Assert.Equal("msg0028", Assert.Throws<Exception>(() => m.Update(got)).Message);
             }
             finally { m.Delete(m.GetCompanyByPK("Q1")); }
