@@ -63,11 +63,14 @@ namespace CytaNex.Tests
         [Fact]
         public void MenusParamsAndDeleteAllByModule()
         {
-            m.Insert(New<NewMenus_Params>(o => { o.Mp_Moduleid = "H3MOD"; o.Mp_Seq = 2; o.Mp_Value = "x"; }));
-            Crud(m.Insert(New<NewMenus_Params>(o => { o.Mp_Moduleid = "H3MOD"; o.Mp_Seq = 1; o.Mp_Value = "A"; })),
-                () => m.GetMenus_ParamsByPK("H3MOD", 1), () => m.DataQuery(Q<Menus_Params, int?>(p => p.Mp_Seq, 1)).Where(p => p.Mp_Moduleid == "H3MOD"),
-                o => { o.Mp_Value = "B"; return m.Update(o); }, o => o.Mp_Value == "B", o => m.Delete(o));
-            Assert.True(m.DeleteAll("H3MOD"));
+            try
+            {
+                Assert.True(m.Insert(New<NewMenus_Params>(o => { o.Mp_Moduleid = "H3MOD"; o.Mp_Seq = 2; o.Mp_Value = "x"; })));
+                Crud(m.Insert(New<NewMenus_Params>(o => { o.Mp_Moduleid = "H3MOD"; o.Mp_Seq = 1; o.Mp_Value = "A"; })),
+                    () => m.GetMenus_ParamsByPK("H3MOD", 1), () => m.DataQuery(Q<Menus_Params, int?>(p => p.Mp_Seq, 1)).Where(p => p.Mp_Moduleid == "H3MOD"),
+                    o => { o.Mp_Value = "B"; return m.Update(o); }, o => o.Mp_Value == "B", o => m.Delete(o));
+            }
+            finally { Assert.True(m.DeleteAll("H3MOD")); }
             Assert.Empty(m.DataQuery(Q<Menus_Params, string>(p => p.Mp_Moduleid, "H3MOD")));
         }
 
@@ -146,7 +149,7 @@ namespace CytaNex.Tests
         [Fact]
         public void GetAutoNoNumbersFromModelAndCountsUp()
         {
-            TestDb.Exec("INSERT INTO AutoNo_Para (An_Id, An_Name, An_Model, An_Step) VALUES ('H3', 'H3DOC', 'XXYYMMDDUU999', 1)");
+            TestDb.Exec("INSERT INTO AutoNo_Para (An_Id, An_Name, An_Model, An_Step) VALUES (@p0, @p1, @p2, 1)", "H3", "H3DOC", "XXYYMMDDUU999");
             try
             {
                 Assert.Equal("SO240305AB001", m.GetAutoNo("H3", "H3DOC", "2024-03-05", "SO", "AB"));
@@ -155,8 +158,8 @@ namespace CytaNex.Tests
             }
             finally
             {
-                TestDb.Exec("DELETE FROM AutoNo_Para WHERE An_Id = 'H3'");
-                TestDb.Exec("DELETE FROM AutoNo WHERE An_Id = 'H3'");
+                TestDb.Exec("DELETE FROM AutoNo_Para WHERE An_Id = @p0", "H3");
+                TestDb.Exec("DELETE FROM AutoNo WHERE An_Id = @p0", "H3");
             }
         }
 
