@@ -97,22 +97,26 @@ namespace CytaNex.DataAccess
         {
             var conn = (MySqlConnection)Connection;
             if (conn.State != ConnectionState.Open) conn.Open();
-            using (var tx = conn.BeginTransaction())
+            try
             {
-                var cmd = new MySqlCommand("SELECT An_No FROM AutoNo WHERE An_Id = @id AND An_Name = @name AND An_YMD = @ymd FOR UPDATE", conn, tx);
-                cmd.Parameters.AddWithValue("@id", id);
-                cmd.Parameters.AddWithValue("@name", name);
-                cmd.Parameters.AddWithValue("@ymd", date);
-                object current = cmd.ExecuteScalar();
-                string no = current == null ? start : (long.Parse(current.ToString().Trim()) + step).ToString().PadLeft(start.Length, '0');
-                cmd.CommandText = current == null
-                    ? "INSERT INTO AutoNo (An_Id, An_Name, An_No, An_YMD) VALUES (@id, @name, @no, @ymd)"
-                    : "UPDATE AutoNo SET An_No = @no WHERE An_Id = @id AND An_Name = @name AND An_YMD = @ymd";
-                cmd.Parameters.AddWithValue("@no", no);
-                cmd.ExecuteNonQuery();
-                tx.Commit();
-                return no;
+                using (var tx = conn.BeginTransaction())
+                {
+                    var cmd = new MySqlCommand("SELECT An_No FROM AutoNo WHERE An_Id = @id AND An_Name = @name AND An_YMD = @ymd FOR UPDATE", conn, tx);
+                    cmd.Parameters.AddWithValue("@id", id);
+                    cmd.Parameters.AddWithValue("@name", name);
+                    cmd.Parameters.AddWithValue("@ymd", date);
+                    object current = cmd.ExecuteScalar();
+                    string no = current == null ? start : (long.Parse(current.ToString().Trim()) + step).ToString().PadLeft(start.Length, '0');
+                    cmd.CommandText = current == null
+                        ? "INSERT INTO AutoNo (An_Id, An_Name, An_No, An_YMD) VALUES (@id, @name, @no, @ymd)"
+                        : "UPDATE AutoNo SET An_No = @no WHERE An_Id = @id AND An_Name = @name AND An_YMD = @ymd";
+                    cmd.Parameters.AddWithValue("@no", no);
+                    cmd.ExecuteNonQuery();
+                    tx.Commit();
+                    return no;
+                }
             }
+            finally { conn.Close(); }
         }
 
         private void DeleteDetails<T>(T master, KeyValuePair<string, List<object>>[] details)
