@@ -1,7 +1,5 @@
 using System;
 using System.Windows.Forms;
-using CytaNex.BusinessLogic.ClassLibrary;
-using CytaNex.BusinessLogic.PurchaseModule.ClassLibrary;
 using System.Data.SqlTypes;
 
 namespace infoControl

@@ -4,7 +4,7 @@ namespace infoControl
 
     using System;
     using System.Windows.Forms;
-    using CytaNex.BusinessLogic.BusinessAgent;
+    using static CytaNex.BusinessLogic.BusinessAgent;
 
     #endregion
 
