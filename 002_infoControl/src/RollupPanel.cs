@@ -218,6 +218,7 @@ namespace infoControl
             {
                 components.Dispose();
             }
+            if (disposing && (mTimer != null)) mTimer.Dispose();
             base.Dispose(disposing);
         }
 
