@@ -38,17 +38,15 @@ namespace CytaNex.Tests
         {
             using (var f = new infoForm())
             {
-                var zero = new TextBox { Tag = "N;0", Text = "9" };
-                var blank = new TextBox { Tag = "N", Text = "9" };
-                var fixd = new TextBox { Tag = "ABC", Text = "9" };
+                var boxes = new[] { "N;0", "N", "ABC" }.Select(t => new TextBox { Tag = t, Text = "9" }).ToList();
                 var chk = new CheckBox { Checked = true };
                 var inner = new TextBox { Text = "9" };
                 var panel = new Panel();
                 panel.Controls.Add(inner);
-                f.Controls.AddRange(new Control[] { zero, blank, fixd, chk, panel });
+                f.Controls.AddRange(boxes.Concat(new Control[] { chk, panel }).ToArray());
                 f.Show();
                 f.FiledClear(f);
-                Assert.Equal(new[] { "0", "", "ABC", "" }, new[] { zero.Text, blank.Text, fixd.Text, inner.Text });
+                Assert.Equal(new[] { "0", "", "ABC", "" }, boxes.Concat(new[] { inner }).Select(b => b.Text));
                 Assert.False(chk.Checked);
 
                 inner.Tag = "NotEmpty";
@@ -82,13 +80,8 @@ namespace CytaNex.Tests
                     f.Controls.AddRange(new Control[] { panel, new TextBox { Name = "txtH4Txt" }, new CheckBox { Name = "chktxtH4Chk" }, grid, tree, strip });
                     f.Show();
                     f.LoadLanguage("H4Table");
-                    Assert.Equal("譯H4Frm", f.Text);
-                    Assert.Equal("譯H4Lbl", Ui.Find<Label>(f, "lblH4Lbl").Text);
-                    Assert.Equal("譯txtH4Txt", Ui.Find<TextBox>(f, "txtH4Txt").Text);
-                    Assert.Equal("譯H4Chk", Ui.Find<CheckBox>(f, "chktxtH4Chk").Text);
-                    Assert.Equal("譯H4Col", grid.Columns[0].HeaderText);
-                    Assert.Equal("譯H4Node", tree.Nodes[0].Text);
-                    Assert.Equal("譯H4Tool", strip.Items[0].Text);
+                    Assert.Equal(keys.Select(k => "譯" + k), new[] { f.Text, Ui.Find<Label>(f, "lblH4Lbl").Text, Ui.Find<TextBox>(f, "txtH4Txt").Text,
+                        Ui.Find<CheckBox>(f, "chktxtH4Chk").Text, grid.Columns[0].HeaderText, tree.Nodes[0].Text, strip.Items[0].Text });
                 }
             }
             finally { Ui.DropLang(keys); }
@@ -110,16 +103,13 @@ namespace CytaNex.Tests
                     f.Show();
                     var row = new Row();
                     f.AutoDataBind(row, f);
-                    Assert.Equal("甲", name.Text);
-                    Assert.True(flag.Checked);
+                    Assert.True(name.Text == "甲" && flag.Checked);
                     f.SetControlReadOnly(row, true, f);
                     Assert.True(!name.ReadOnly && ro.ReadOnly && flag.Enabled && btn.Enabled);
                     f.SetControlReadOnly(row, false, f);
                     Assert.True(name.ReadOnly && !flag.Enabled && !btn.Enabled);
                     f.NeedField("H4Table", f);
-                    Assert.Equal(Color.Pink, name.BackColor);
-                    Assert.Equal("NotEmpty", name.Tag);
-                    Assert.Null(ro.Tag);
+                    Assert.True(name.BackColor == Color.Pink && (string)name.Tag == "NotEmpty" && ro.Tag == null);
                 }
             }
             finally { Ui.DropLang("H4Name"); }
@@ -141,17 +131,13 @@ namespace CytaNex.Tests
                     f.Show();
                     f.InitColumnsByFomrSetting(grid, "H4Form");
                     Assert.Equal(new[] { "lblH4Ok", "lblH4Qty" }, grid.Columns.Cast<DataGridViewColumn>().Select(c => c.Name));
-                    Assert.IsType<DataGridViewCheckBoxColumn>(grid.Columns[0]);
-                    Assert.Equal("H4Qty", grid.Columns[1].DataPropertyName);
-                    Assert.Equal(100, grid.Columns[1].Width);
-                    Assert.Equal("N2", grid.Columns[1].DefaultCellStyle.Format);
+                    var qty = grid.Columns[1];
+                    Assert.True(grid.Columns[0] is DataGridViewCheckBoxColumn && qty.DataPropertyName == "H4Qty" && qty.Width == 100 && qty.DefaultCellStyle.Format == "N2");
 
                     f.Save();
                     f.SwitchFormSize(2);
                     Ui.Pump(500);
-                    Assert.True(f.WidthScale > 1);
-                    Assert.Equal((int)(200 * f.WidthScale), grid.Width);
-                    Assert.Equal((int)(100 * f.WidthScale), grid.Columns[1].Width);
+                    Assert.True(f.WidthScale > 1 && grid.Width == (int)(200 * f.WidthScale) && qty.Width == (int)(100 * f.WidthScale));
                 }
             }
             finally { Ui.DropFs("H4Form"); sysVariable.sysCom_Id = "1"; }

@@ -12,11 +12,8 @@ namespace CytaNex.Tests
     /// <summary>Drives Windows Forms under test: modal dialogs, protected handlers, H4 rows.</summary>
     internal static class Ui
     {
-        /// <summary>
-        /// Runs act while a timer hands each newly shown modal dialog to the next step (posted, so a
-        /// step may open a further dialog for the step after it). A dialog with no step left, or one
-        /// left open too long, is closed, so nothing waits for input.
-        /// </summary>
+        /// <summary>Runs act while a timer hands each new modal dialog to the next step (posted, so a step may
+        /// open the next dialog); a dialog with no step left, or open too long, is closed.</summary>
         public static void Dialogs(Action act, params Action<Form>[] steps)
         {
             int i = 0, ticks = 0;
@@ -35,7 +32,7 @@ namespace CytaNex.Tests
             t.Start();
             try { act(); } finally { t.Dispose(); }
             if (error != null) throw new Exception("dialog step failed", error);
-            Assert(i == steps.Length, "dialogs seen: " + i + " of " + steps.Length);
+            if (i != steps.Length) throw new Exception("dialogs seen: " + i + " of " + steps.Length);
         }
 
         /// <summary>Answers a MessageBox, keeping its text.</summary>
@@ -49,7 +46,6 @@ namespace CytaNex.Tests
 
         public static ToolStripItem Button(infoControl.infoTbNavi n, string name) => Find<ToolStrip>(n, "toolStrip1").Items[name];
 
-        /// <summary>Calls a protected On... handler as Windows would.</summary>
         public static void Raise(Control c, string on, EventArgs e) =>
             c.GetType().GetMethod(on, BindingFlags.Instance | BindingFlags.NonPublic, null, new[] { e.GetType() }, null).Invoke(c, new object[] { e });
 
@@ -58,9 +54,7 @@ namespace CytaNex.Tests
             for (var end = DateTime.Now.AddMilliseconds(ms); DateTime.Now < end; Thread.Sleep(15)) Application.DoEvents();
         }
 
-        public static void Assert(bool ok, string what) { if (!ok) throw new Exception(what); }
-
-        /// <summary>A label key (Nlanguagefk) pointing at its own text row (Nlanguage H4_key).</summary>
+        /// <summary>Label key (Nlanguagefk) pointing at its own text row H4_key.</summary>
         public static void Lang(string key, string tw, string table, bool notEmpty = false)
         {
             BusinessAgent.Method.Insert(new NewNlanguage { Nl_Key = "H4_" + key, Nl_TW = tw, Nl_CN = tw, Nl_EN = tw, Nl_TH = "", Nl_VN = "" });
@@ -78,7 +72,6 @@ namespace CytaNex.Tests
             }
         }
 
-        /// <summary>A Formsetting row of company H4.</summary>
         public static void Fs(string form, string name, int index, int width, string format = "", string type = "", bool show = true)
         {
             var n = new NewFormsetting();
@@ -94,9 +87,7 @@ namespace CytaNex.Tests
             {
                 var q = new QueryCondition<Formsetting>();
                 q.addCondition(p => p.Fs_Formid, Compare.Equal, form);
-                q.addAnd();
-                q.addCondition(p => p.Fs_Id, Compare.Equal, "H4");
-                foreach (var r in BusinessAgent.Method.DataQuery(q).ToList()) BusinessAgent.Method.Delete(r);
+                foreach (var r in BusinessAgent.Method.DataQuery(q).ToList().Where(r => r.Fs_Id == "H4")) BusinessAgent.Method.Delete(r);
             }
         }
     }
