@@ -7,7 +7,6 @@ using System.Data.Linq.Mapping;
 using System.Linq;
 using System.Linq.Dynamic.Core;
 using System.Linq.Expressions;
-using System.Reflection;
 using MySqlConnector;
 
 namespace CytaNex.DataAccess
