@@ -3,27 +3,13 @@ using System.Linq;
 using CytaNex.BusinessLogic;
 using CytaNex.BusinessLogic.BasicInterFace;
 using Xunit;
+using static CytaNex.Tests.MasterData;
 
 namespace CytaNex.Tests
 {
     public class MasterDataTestsA
     {
         static readonly BusinessAgentBase m = BusinessAgent.Method;
-
-        // A form starts a new record with Init(), which gives every property its default.
-        static T New<T>() where T : BaseInterFace, new()
-        {
-            var o = new T();
-            o.Init();
-            return o;
-        }
-
-        static QueryCondition<T> Where<T>(System.Linq.Expressions.Expression<Func<T, string>> p, string v) where T : class
-        {
-            var q = new QueryCondition<T>();
-            q.addCondition<string>(p, Compare.Equal, v);
-            return q;
-        }
 
         [Fact]
         public void CompanyJob()
@@ -39,7 +25,7 @@ namespace CytaNex.Tests
                 var got = m.GetCompanyByPK("Q1");
                 Assert.Equal("H2 co", got.Com_Name);
                 Assert.Equal(-1, got.Com_Licensecount);
-                Assert.Equal("Q1", m.DataQuery(Where<Company>(p => p.Com_Name, "H2 co")).Single().Com_Id);
+                Assert.Equal("Q1", m.DataQuery(Q<Company, string>(p => p.Com_Name, "H2 co")).Single().Com_Id);
                 got.Com_Name = "H2 co2";
                 Assert.Equal("msg0028", Assert.Throws<Exception>(() => m.Update(got)).Message);
             }
@@ -61,11 +47,11 @@ namespace CytaNex.Tests
                 var corp = m.GetCorpByPK("H2CORP", "Q1");
                 corp.Corp_Name = "H2 corp2";
                 m.Update(corp);
-                Assert.Equal("H2CORP", m.DataQuery(Where<Corp>(p => p.Corp_Name, "H2 corp2")).Single().Corp_No);
+                Assert.Equal("H2CORP", m.DataQuery(Q<Corp, string>(p => p.Corp_Name, "H2 corp2")).Single().Corp_No);
                 var acc = m.GetCorpaccountByPK("H2CORP", "H2ACC", "Q1");
                 acc.Cact_Branch = "br";
                 m.Update(acc);
-                Assert.Equal("br", m.DataQuery(Where<Corpaccount>(p => p.Cact_Corp, "H2CORP")).Single().Cact_Branch);
+                Assert.Equal("br", m.DataQuery(Q<Corpaccount, string>(p => p.Cact_Corp, "H2CORP")).Single().Cact_Branch);
             }
             finally
             {
@@ -79,104 +65,50 @@ namespace CytaNex.Tests
         [Fact]
         public void BankJob()
         {
-            var b = New<NewBank>();
-            b.Bank_No = "H2B"; b.Bank_Id = "Q1"; b.Bank_Cname = "H2 bank";
-            Assert.True(m.Insert(b));
-            try
-            {
-                var got = m.GetBankByPK("H2B", "Q1");
-                got.Bank_Cname = "H2 bank2";
-                m.Update(got);
-                Assert.Equal("H2B", m.DataQuery(Where<Bank>(p => p.Bank_Cname, "H2 bank2")).Single().Bank_No);
-            }
-            finally { m.Delete(m.GetBankByPK("H2B", "Q1")); }
-            Assert.Null(m.GetBankByPK("H2B", "Q1"));
+            Crud(m.Insert(New<NewBank>(o => { o.Bank_No = "H2B"; o.Bank_Id = "Q1"; o.Bank_Cname = "H2 bank"; })),
+                () => m.GetBankByPK("H2B", "Q1"), () => m.DataQuery(Q<Bank, string>(p => p.Bank_No, "H2B")),
+                o => { o.Bank_Cname = "H2 bank2"; return m.Update(o); }, o => o.Bank_Cname == "H2 bank2", o => m.Delete(o));
         }
 
         [Fact]
         public void BidbankJob()
         {
-            var b = New<NewBidbank>();
-            b.Bid_No = "H2BID"; b.Bid_Name = "H2 bid";
-            Assert.True(m.Insert(b));
-            try
-            {
-                var got = m.GetBidbankByPK("H2BID");
-                got.Bid_Name = "H2 bid2";
-                m.Update(got);
-                Assert.Equal("H2BID", m.DataQuery(Where<Bidbank>(p => p.Bid_Name, "H2 bid2")).Single().Bid_No);
-            }
-            finally { m.Delete(m.GetBidbankByPK("H2BID")); }
-            Assert.Null(m.GetBidbankByPK("H2BID"));
+            Crud(m.Insert(New<NewBidbank>(o => { o.Bid_No = "H2BID"; o.Bid_Name = "H2 bid"; })),
+                () => m.GetBidbankByPK("H2BID"), () => m.DataQuery(Q<Bidbank, string>(p => p.Bid_No, "H2BID")),
+                o => { o.Bid_Name = "H2 bid2"; return m.Update(o); }, o => o.Bid_Name == "H2 bid2", o => m.Delete(o));
         }
 
         [Fact]
         public void CalendarJob()
         {
             var day = new DateTime(2002, 2, 22);
-            var c = New<NewCalendar>();
-            c.Ca_Holiday = day; c.Ca_Id = "Q1";
-            Assert.True(m.Insert(c));
-            try
-            {
-                var got = m.GetCalendarByPK(day, "Q1");
-                Assert.True(m.Update(got));
-                Assert.Equal(day, m.DataQuery(Where<Calendar>(p => p.Ca_Id, "Q1")).Single().Ca_Holiday);
-            }
-            finally { m.Delete(m.GetCalendarByPK(day, "Q1")); }
-            Assert.Null(m.GetCalendarByPK(day, "Q1"));
+            Crud(m.Insert(New<NewCalendar>(o => { o.Ca_Holiday = day; o.Ca_Id = "Q1"; })),
+                () => m.GetCalendarByPK(day, "Q1"), () => m.DataQuery(Q<Calendar, string>(p => p.Ca_Id, "Q1")),
+                o => m.Update(o), o => o.Ca_Holiday == day, o => m.Delete(o));
         }
 
         [Fact]
         public void CurrencyJob()
         {
-            var c = New<NewCurrency>();
-            c.Cur_No = "H2C"; c.Cur_Id = "Q1"; c.Cur_Name = "H2 cur"; c.Cur_Rate = 1.5m;
-            Assert.True(m.Insert(c));
-            try
-            {
-                var got = m.GetCurrencyByPK("H2C", "Q1");
-                Assert.Equal(1.5m, got.Cur_Rate);
-                got.Cur_Name = "H2 cur2";
-                m.Update(got);
-                Assert.Equal("H2C", m.DataQuery(Where<Currency>(p => p.Cur_Name, "H2 cur2")).Single().Cur_No);
-            }
-            finally { m.Delete(m.GetCurrencyByPK("H2C", "Q1")); }
-            Assert.Null(m.GetCurrencyByPK("H2C", "Q1"));
+            Crud(m.Insert(New<NewCurrency>(o => { o.Cur_No = "H2C"; o.Cur_Id = "Q1"; o.Cur_Name = "H2 cur"; o.Cur_Rate = 1.5m; })),
+                () => m.GetCurrencyByPK("H2C", "Q1"), () => m.DataQuery(Q<Currency, string>(p => p.Cur_No, "H2C")),
+                o => { o.Cur_Name = "H2 cur2"; return m.Update(o); }, o => o.Cur_Name == "H2 cur2" && o.Cur_Rate == 1.5m, o => m.Delete(o));
         }
 
         [Fact]
         public void CustomerJob()
         {
-            var c = New<NewCustomer>();
-            c.Cu_No = "H2CU"; c.Cu_Id = "Q1"; c.Cu_Name = "H2 cust";
-            Assert.True(m.Insert(c));
-            try
-            {
-                var got = m.GetCustomerByPK("H2CU", "Q1");
-                got.Cu_Name = "H2 cust2";
-                m.Update(got);
-                Assert.Equal("H2CU", m.DataQuery(Where<Customer>(p => p.Cu_Name, "H2 cust2")).Single().Cu_No);
-            }
-            finally { m.Delete(m.GetCustomerByPK("H2CU", "Q1")); }
-            Assert.Null(m.GetCustomerByPK("H2CU", "Q1"));
+            Crud(m.Insert(New<NewCustomer>(o => { o.Cu_No = "H2CU"; o.Cu_Id = "Q1"; o.Cu_Name = "H2 cust"; })),
+                () => m.GetCustomerByPK("H2CU", "Q1"), () => m.DataQuery(Q<Customer, string>(p => p.Cu_No, "H2CU")),
+                o => { o.Cu_Name = "H2 cust2"; return m.Update(o); }, o => o.Cu_Name == "H2 cust2", o => m.Delete(o));
         }
 
         [Fact]
         public void DeptJob()
         {
-            var d = New<NewDept>();
-            d.Dept_No = "H2D"; d.Dept_Id = "Q1"; d.Dept_Name = "H2 dept";
-            Assert.True(m.Insert(d));
-            try
-            {
-                var got = m.GetDeptByPK("H2D", "Q1");
-                got.Dept_Name = "H2 dept2";
-                m.Update(got);
-                Assert.Equal("H2D", m.DataQuery(Where<Dept>(p => p.Dept_Name, "H2 dept2")).Single().Dept_No);
-            }
-            finally { m.Delete(m.GetDeptByPK("H2D", "Q1")); }
-            Assert.Null(m.GetDeptByPK("H2D", "Q1"));
+            Crud(m.Insert(New<NewDept>(o => { o.Dept_No = "H2D"; o.Dept_Id = "Q1"; o.Dept_Name = "H2 dept"; })),
+                () => m.GetDeptByPK("H2D", "Q1"), () => m.DataQuery(Q<Dept, string>(p => p.Dept_No, "H2D")),
+                o => { o.Dept_Name = "H2 dept2"; return m.Update(o); }, o => o.Dept_Name == "H2 dept2", o => m.Delete(o));
         }
 
         [Fact]
@@ -193,7 +125,7 @@ namespace CytaNex.Tests
                 var got = m.GetEmployeeByPK("H2E", "Q1");
                 got.Emp_Name = "H2 emp2";
                 m.Update(got);
-                Assert.Equal("H2E", m.DataQuery(Where<Employee>(p => p.Emp_Name, "H2 emp2")).Single().Emp_Uid);
+                Assert.Equal("H2E", m.DataQuery(Q<Employee, string>(p => p.Emp_Name, "H2 emp2")).Single().Emp_Uid);
                 Assert.True(m.Delete(got));
                 Assert.Null(m.GetEmployeeByPK("H2E", "Q1"));
                 Assert.Equal(0L, Convert.ToInt64(TestDb.Scalar(items, "H2E", "Q1")));
@@ -209,35 +141,17 @@ namespace CytaNex.Tests
         [Fact]
         public void FluteJob()
         {
-            var f = New<NewFlute>();
-            f.Flute_Type = "H2F"; f.Flute_Id = "Q1"; f.Flute_Prodflute = "H2P";
-            Assert.True(m.Insert(f));
-            try
-            {
-                var got = m.GetFluteByPK("H2F", "Q1");
-                got.Flute_Area = 2.5m;
-                m.Update(got);
-                Assert.Equal(2.5m, m.DataQuery(Where<Flute>(p => p.Flute_Prodflute, "H2P")).Single().Flute_Area);
-            }
-            finally { m.Delete(m.GetFluteByPK("H2F", "Q1")); }
-            Assert.Null(m.GetFluteByPK("H2F", "Q1"));
+            Crud(m.Insert(New<NewFlute>(o => { o.Flute_Type = "H2F"; o.Flute_Id = "Q1"; o.Flute_Prodflute = "H2P"; })),
+                () => m.GetFluteByPK("H2F", "Q1"), () => m.DataQuery(Q<Flute, string>(p => p.Flute_Prodflute, "H2P")),
+                o => { o.Flute_Area = 2.5m; return m.Update(o); }, o => o.Flute_Area == 2.5m, o => m.Delete(o));
         }
 
         [Fact]
         public void FormsettingJob()
         {
-            var f = New<NewFormsetting>();
-            f.Fs_Formid = "H2Form"; f.Fs_Name = "col1"; f.Fs_Id = "Q1"; f.Fs_Width = 10;
-            Assert.True(m.Insert(f));
-            try
-            {
-                var got = m.GetFormsettingByPK("H2Form", "col1", "Q1");
-                got.Fs_Width = 20;
-                m.Update(got);
-                Assert.Equal(20, m.DataQuery(Where<Formsetting>(p => p.Fs_Formid, "H2Form")).Single().Fs_Width);
-            }
-            finally { m.Delete(m.GetFormsettingByPK("H2Form", "col1", "Q1")); }
-            Assert.Null(m.GetFormsettingByPK("H2Form", "col1", "Q1"));
+            Crud(m.Insert(New<NewFormsetting>(o => { o.Fs_Formid = "H2Form"; o.Fs_Name = "col1"; o.Fs_Id = "Q1"; o.Fs_Width = 10; })),
+                () => m.GetFormsettingByPK("H2Form", "col1", "Q1"), () => m.DataQuery(Q<Formsetting, string>(p => p.Fs_Formid, "H2Form")),
+                o => { o.Fs_Width = 20; return m.Update(o); }, o => o.Fs_Width == 20, o => m.Delete(o));
         }
 
         [Fact]

@@ -6,43 +6,13 @@ using System.Windows.Forms;
 using CytaNex.BusinessLogic;
 using CytaNex.BusinessLogic.BasicInterFace;
 using Xunit;
+using static CytaNex.Tests.MasterData;
 
 namespace CytaNex.Tests
 {
     public class MasterDataTestsB
     {
         static readonly BusinessAgentBase m = BusinessAgent.Method;
-
-        static QueryCondition<T> Q<T, P>(Expression<Func<T, P>> key, P value) where T : class
-        {
-            var q = new QueryCondition<T>();
-            q.addCondition<P>(key, Compare.Equal, value);
-            return q;
-        }
-
-        // insert, read back by key and through DataQuery, update, read the change, delete, gone
-        static void Crud<T>(bool inserted, Func<T> get, Func<IQueryable<T>> query, Func<T, bool> update, Func<T, bool> updated, Func<T, bool> delete)
-        {
-            try
-            {
-                Assert.True(inserted);
-                Assert.NotNull(get());
-                Assert.Single(query());
-                Assert.True(update(get()));
-                Assert.True(updated(get()));
-                Assert.True(updated(query().Single()));
-            }
-            finally { delete(get()); }
-            Assert.Empty(query());
-        }
-
-        static T New<T>(Action<T> set) where T : BaseInterFace, new()
-        {
-            var o = new T();
-            o.Init();
-            set(o);
-            return o;
-        }
 
         [Fact]
         public void Machine()

@@ -74,8 +74,7 @@ namespace CytaNex.Tests
 
         public static void Fs(string form, string name, int index, int width, string format = "", string type = "", bool show = true)
         {
-            var n = new NewFormsetting();
-            n.Init();
+            var n = MasterData.New<NewFormsetting>();
             n.Fs_Formid = form; n.Fs_Name = name; n.Fs_Id = "H4";
             n.Fs_Columnindex = index; n.Fs_Width = width; n.Fs_Format = format; n.Fs_Columntype = type; n.Fs_Isshow = show;
             BusinessAgent.Method.Insert(n);
