@@ -123,7 +123,8 @@ namespace CytaNex.DataAccess
             var key = typeof(T).GetProperties().First(p => p.GetCustomAttributes(typeof(ColumnAttribute), true).Cast<ColumnAttribute>().Any(c => c.IsPrimaryKey));
             object keyValue = key.GetValue(master, null);
             foreach (var pair in details)
-                foreach (var type in pair.Value.Select(o => o.GetType()).Distinct())
+                foreach (var type in pair.Value.Count > 0 ? pair.Value.Select(o => o.GetType()).Distinct()
+                    : typeof(T).Assembly.GetTypes().Where(t => t.IsDefined(typeof(TableAttribute), false) && t.GetProperty(pair.Key) != null))
                 {
                     ITable table = GetTable(type);
                     table.DeleteAllOnSubmit(((IQueryable)table).Where(pair.Key + " == @0", keyValue).ToDynamicList());

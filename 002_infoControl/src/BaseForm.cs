@@ -1126,9 +1126,9 @@ namespace infoControl
             {
                 // The module id is the static value shared by every BaseForm, so it holds whatever
                 // the last constructed form or setter put there.
-                Trustee tr = BusinessAgent.Method.GetTrusteeByPK(CytaNex.sysVariable.sysEmp_UID, BaseForm._SystemModuelId, sysVariable.sysCom_Id);  
+                Trustee tr = BusinessAgent.Method.GetTrusteeByPK(CytaNex.sysVariable.sysEmp_UID, BaseForm._SystemModuelId, sysVariable.sysCom_Id) ?? new Trustee();  
                 
-                // A null right is taken as no right.
+                // A missing row or a null right is taken as no right.
                 _add = (tr.Trt_Add == null ? false : tr.Trt_Add.Value);
                 _edit = (tr.Trt_Revise == null ? false : tr.Trt_Revise.Value);
                 _delete = (tr.Trt_Del == null ? false : tr.Trt_Del.Value);

@@ -35,13 +35,15 @@ namespace infoControl
         }
 
         /// <summary>
-        /// 本公司的客戶 (指送時只取指定客戶的指送客戶) 中, 編號或簡稱依 compare 比對輸入文字者
+        /// 本公司該類別的客戶 (有指定客戶時只取其指送客戶) 中, 編號或簡稱依 compare 比對輸入文字者
         /// </summary>
         private List<Customer> Query(Compare compare)
         {
             QueryCondition<Customer> qc = new QueryCondition<Customer>();
             qc.addCondition(p => p.Cu_Id, Compare.Equal, sysVariable.sysCom_Id);
-            if (_type == "2")
+            qc.addAnd();
+            qc.addCondition(p => p.Cu_Usetype, Compare.Equal, _type);
+            if (!string.IsNullOrEmpty(_mcust))
             {
                 qc.addAnd();
                 qc.addCondition(p => p.Cu_Shipcust, Compare.Equal, _mcust);

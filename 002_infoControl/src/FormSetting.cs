@@ -198,6 +198,8 @@ namespace infoControl
             {
                 QueryCondition<CytaNex.BusinessLogic.BasicInterFace.Formsetting> query = new QueryCondition<CytaNex.BusinessLogic.BasicInterFace.Formsetting>();
                 query.addCondition(p => p.Fs_Formid, Compare.Equal, SettingId);
+                query.addAnd();
+                query.addCondition(p => p.Fs_Id, Compare.Equal, sysVariable.sysCom_Id);
 
                 QueryCondition<Nlanguagefk> langx = new QueryCondition<Nlanguagefk>();
                 for (int i = 0; i < DescTable.Count(); i++)
@@ -208,12 +210,12 @@ namespace infoControl
                     }
                     langx.addCondition(p => p.Nlf_Table, Compare.Equal, DescTable[i]);
                 }
-                // With no DescTable entries the predicate would be empty. The always-true "1" Like
-                // 1 condition is added so the language query still has a condition and is not
+                // With no DescTable entries the predicate would be empty. The always-true "1" == 1
+                // condition is added so the language query still has a condition and is not
                 // narrowed to any table.
                 if (langx.getPredicate() == string.Empty)
                 {
-                    langx.addCondition("1", Compare.Like, 1);
+                    langx.addCondition("1", Compare.Equal, 1);
                 }
 
                 // This is a left join on the name without "lbl", ignoring case. Settings with no

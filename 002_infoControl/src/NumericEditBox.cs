@@ -16,10 +16,12 @@ namespace infoControl
         {
             base.OnKeyPress(e);
             // Digits and control keys pass; a decimal point only once, a minus sign only at the
-            // start. Everything else is dropped.
+            // start, counted in the text left once the selection is replaced. Everything else is
+            // dropped.
+            string rest = this.Text.Remove(this.SelectionStart, this.SelectionLength);
             if (!char.IsControl(e.KeyChar) && !char.IsDigit(e.KeyChar)
-                && !(e.KeyChar == '.' && !this.Text.Contains("."))
-                && !(e.KeyChar == '-' && this.SelectionStart == 0 && !this.Text.Contains("-")))
+                && !(e.KeyChar == '.' && !rest.Contains("."))
+                && !(e.KeyChar == '-' && this.SelectionStart == 0 && !rest.Contains("-")))
             {
                 e.Handled = true;
             }

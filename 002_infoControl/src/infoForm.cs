@@ -87,9 +87,9 @@ namespace infoControl
                             cmb.Text = string.Empty;
                             break;
                         default:
-                            // A TextBox with a non-empty Tag is filled from that Tag instead of
-                            // being emptied.
-                            if (control_item.GetType().ToString() == "System.Windows.Forms.TextBox" && control_item.Tag != null && control_item.Tag.ToString() != string.Empty)
+                            // A TextBox with a non-empty Tag other than "NotEmpty" is filled from
+                            // that Tag instead of being emptied.
+                            if (control_item.GetType().ToString() == "System.Windows.Forms.TextBox" && control_item.Tag != null && control_item.Tag.ToString() != string.Empty && control_item.Tag.ToString() != "NotEmpty")
                             {//先判斷是不是TextBox
                                 string[] ctl_tag = control_item.Tag.ToString().Split(new Char[] { ';' });//>>以;為分格符
 

@@ -400,15 +400,13 @@ namespace CytaNex.BusinessLogic
 
                 if (KeyContext.ToUpper().Contains("LSHIFT+"))
                 {
-                    returnobj = returnobj | Keys.LShiftKey;
+                    returnobj = returnobj | Keys.Shift;
                     KeyContext = KeyContext.Replace("LSHIFT+", "");
                 }
 
                 if (KeyContext.ToUpper().Contains("RSHIFT+"))
                 {
-                    // The right-shift prefix is mapped to Keys.LShiftKey here, the same value as
-                    // the left-shift branch, so the two prefixes give the same result.
-                    returnobj = returnobj | Keys.LShiftKey;
+                    returnobj = returnobj | Keys.Shift;
                     KeyContext = KeyContext.Replace("RSHIFT+", "");
                 }
 

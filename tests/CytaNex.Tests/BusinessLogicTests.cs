@@ -1,4 +1,5 @@
 using System;
+using System.Collections.Generic;
 using System.Linq;
 using CytaNex.BusinessLogic;
 using CytaNex.BusinessLogic.BasicInterFace;
@@ -108,6 +109,36 @@ namespace CytaNex.Tests
                 TestDb.Exec("DELETE FROM Currency WHERE Cur_No='H1C'");
                 TestDb.Exec("DELETE FROM Field_Data WHERE Fld_Id='SyncTable' AND Fld_DataId=8101");
                 TestDb.Exec("DELETE FROM Company WHERE Com_Id IN ('H1','H2')");
+            }
+        }
+
+        [Fact]
+        public void MasterDetailInsertUpdateDelete()
+        {
+            var master = new NlanguageEntity { Nl_Key = "H1_MD", Nl_TW = "x", Nl_CN = "x", Nl_EN = "x", Nl_TH = "x", Nl_VN = "x" };
+            Func<string, object> fk = k => new NlanguagefkEntity { Nlf_Key = k, Nlf_Fk = "H1_MD", Nlf_Memo = "", Nlf_Table = "H1_MD", Nlf_Defaultvalue = "" };
+            Func<string, List<object>, KeyValuePair<string, List<object>>> pair = (k, l) => new KeyValuePair<string, List<object>>(k, l);
+            var q = new QueryCondition<Nlanguagefk>();
+            q.addCondition(p => p.Nlf_Fk, Compare.Equal, "H1_MD");
+            Func<string> details = () => string.Join(",", m.DataQuery(q).Select(x => x.Nlf_Key).ToList().OrderBy(x => x));
+            try
+            {
+                Assert.True(BaseEntity<NlanguageEntity>.Insert(master, new List<object> { fk("H1_MD1"), fk("H1_MD2") }));
+                Assert.Equal("H1_MD1,H1_MD2", details());
+                master.Nl_EN = "y";
+                Assert.True(BaseEntity<NlanguageEntity>.Update(master, pair("Nlf_Fk", new List<object> { fk("H1_MD3") })));
+                Assert.Equal("H1_MD3|y", details() + "|" + m.GetNlanguageByPK("H1_MD").Nl_EN);
+                BaseEntity<NlanguageEntity>.Update(master, pair("Nlf_Fk", new List<object>()));
+                Assert.Equal("", details());
+                BaseEntity<NlanguageEntity>.Update(master, pair("Nlf_Fk", new List<object> { fk("H1_MD1"), fk("H1_MD2") }));
+                Assert.True(BaseEntity<NlanguageEntity>.Delete(master, pair("Nlf_Fk", new List<object>())));
+                Assert.Equal("", details());
+                Assert.Null(m.GetNlanguageByPK("H1_MD"));
+            }
+            finally
+            {
+                TestDb.Exec("DELETE FROM Nlanguagefk WHERE Nlf_Fk=@p0", "H1_MD");
+                TestDb.Exec("DELETE FROM Nlanguage WHERE Nl_Key=@p0", "H1_MD");
             }
         }
 

@@ -38,7 +38,7 @@ namespace CytaNex.Tests
         {
             using (var f = new infoForm())
             {
-                var boxes = new[] { "N;0", "N", "ABC" }.Select(t => new TextBox { Tag = t, Text = "9" }).ToList();
+                var boxes = new[] { "N;0", "N", "ABC", "NotEmpty" }.Select(t => new TextBox { Tag = t, Text = "9" }).ToList();
                 var chk = new CheckBox { Checked = true };
                 var inner = new TextBox { Text = "9" };
                 var panel = new Panel();
@@ -46,7 +46,7 @@ namespace CytaNex.Tests
                 f.Controls.AddRange(boxes.Concat(new Control[] { chk, panel }).ToArray());
                 f.Show();
                 f.FiledClear(f);
-                Assert.Equal(new[] { "0", "", "ABC", "" }, boxes.Concat(new[] { inner }).Select(b => b.Text));
+                Assert.Equal(new[] { "0", "", "ABC", "", "" }, boxes.Concat(new[] { inner }).Select(b => b.Text));
                 Assert.False(chk.Checked);
 
                 inner.Tag = "NotEmpty";
@@ -55,7 +55,7 @@ namespace CytaNex.Tests
                 Ui.Dialogs(() => ok = f.CheckData(f), Ui.Answer(said, DialogResult.OK));
                 Assert.False(ok);
                 Assert.Equal(new[] { "msg0008" }, said);
-                inner.Text = "x";
+                inner.Text = boxes[3].Text = "x";
                 Assert.True(f.CheckData(f));
             }
         }
@@ -182,6 +182,11 @@ namespace CytaNex.Tests
                 Assert.Equal(new[] { "msg0007", "msg0007\r\nH4" }, said);
                 Assert.Equal(1, deleted);
 
+                BaseForm.SystemModuleId = "H4M2";
+                f.UserAuthority.getAuthority();
+                var a = f.UserAuthority;
+                Assert.False(a.Add || a.Edit || a.Delete || a.Query || a.Print || a.Cost);
+
                 Ui.Button(n, "btnlblExit").PerformClick();
                 Assert.True(exited == 1 && f.IsDisposed);
             }
@@ -202,6 +207,7 @@ namespace CytaNex.Tests
             Ui.Fs("FormSetting", "lblFs_Width", 2, 80);
             Ui.Fs("H4Form", "lblH4Qty", 1, 80);
             Ui.Fs("H4Form", "lblH4Ok", 2, 50);
+            Ui.Fs("H4Form", "lblH4Other", 5, 80, com: "H5");
             Ui.Lang("H4Qty", "數量", "H4Table");
             var said = new List<string>();
             try
@@ -209,6 +215,7 @@ namespace CytaNex.Tests
                 using (var host = new BaseForm())
                 {
                     host.Show();
+                    Ui.Dialogs(() => host.AdjustDataGridViewDisplay(null, "H4Form"), f => { Assert.Equal(2, Ui.Find<DataGridView>(f, "dataGridView1").Rows.Count); f.Close(); });
                     Ui.Dialogs(() => host.AdjustDataGridViewDisplay(null, "H4Form", "H4Table"), f =>
                     {
                         var grid = Ui.Find<DataGridView>(f, "dataGridView1");
@@ -216,7 +223,9 @@ namespace CytaNex.Tests
                         Func<int, string, object> cell = (r, c) => grid.Rows[r].Cells[c].Value;
                         Assert.Equal(new object[] { "lblH4Qty", "數量", "lblH4Ok", "" }, new[] { cell(0, "lblFs_Name"), cell(0, "lblFs_Desc"), cell(1, "lblFs_Name"), cell(1, "lblFs_Desc") });
 
+                        Assert.Equal(2, grid.Rows.Count);
                         Ui.Button(n, "btnlblAdd").PerformClick();
+                        Assert.Equal("3", Ui.Find<TextBox>(f, "txtFs_Columnindex").Text);
                         Ui.Find<TextBox>(f, "txtFs_Name").Text = "lblH4New";
                         Ui.Button(n, "btnlblSave").PerformClick();
                         Ui.Button(n, "btnlblCancel").PerformClick();
@@ -270,11 +279,11 @@ namespace CytaNex.Tests
         public void TextCustFillsNumberAndNameThroughChooseCustomer()
         {
             sysVariable.sysCom_Id = "H4";
-            foreach (var c in new[] { "H4C001:H4甲", "H4C002:H4乙" })
+            foreach (var c in new[] { "H4C001:H4甲:1:", "H4C002:H4乙:1:", "H4C003:H4丙:2:H4C001", "H4C004:H4丁:2:H4C002" })
             {
                 var n = new NewCustomer();
                 n.Init();
-                n.Cu_No = c.Split(':')[0]; n.Cu_Id = "H4"; n.Cu_Na = c.Split(':')[1];
+                n.Cu_No = c.Split(':')[0]; n.Cu_Id = "H4"; n.Cu_Na = c.Split(':')[1]; n.Cu_Usetype = c.Split(':')[2]; n.Cu_Shipcust = c.Split(':')[3];
                 BusinessAgent.Method.Insert(n);
             }
             try
@@ -299,6 +308,12 @@ namespace CytaNex.Tests
                     Assert.Equal("H4C001|H4甲", tc.Text + "|" + tc.cust_name);
                     Ui.Dialogs(() => type("H4X"), d => Ui.Find<Button>(d, "btnlblCancel").PerformClick());
                     Assert.Equal("H4X|", tc.Text + "|" + tc.cust_name);
+
+                    Func<Form, string> listed = d => string.Join(",", Ui.Find<DataGridView>(d, "dataGridView1").Rows.Cast<DataGridViewRow>().Select(r => ((Customer)r.DataBoundItem).Cu_No));
+                    tc.UseType = "2";
+                    Ui.Dialogs(() => type("H4C"), d => { Assert.Equal("H4C003,H4C004", listed(d)); d.Close(); });
+                    tc.SpecifiesCustomer = "H4C001";
+                    Ui.Dialogs(() => type("H4C0"), d => { Assert.Equal("H4C003", listed(d)); d.Close(); });
                 }
             }
             finally
@@ -342,6 +357,9 @@ namespace CytaNex.Tests
                 nb.Text = "-1.5";
                 nb.SelectionStart = 4;
                 Assert.False(takes(nb, '.') || takes(nb, '-'));
+                nb.Text = "-12.75";
+                nb.SelectAll();
+                Assert.True(takes(nb, '-') && takes(nb, '.'));
             }
         }
     }

@@ -155,6 +155,8 @@ namespace CytaNex.Tests
         {
             Assert.Equal(Keys.Control | Keys.S, m.StringToKeys("CTRL+S"));
             Assert.Equal(Keys.Alt | Keys.F4, m.StringToKeys("ALT+F4"));
+            Assert.Equal(Keys.Shift | Keys.A, m.StringToKeys("LSHIFT+A"));
+            Assert.Equal(Keys.Control | Keys.Shift | Keys.F2, m.StringToKeys("CTRL+RSHIFT+F2"));
         }
 
         [Fact]

@@ -72,10 +72,10 @@ namespace CytaNex.Tests
             }
         }
 
-        public static void Fs(string form, string name, int index, int width, string format = "", string type = "", bool show = true)
+        public static void Fs(string form, string name, int index, int width, string format = "", string type = "", bool show = true, string com = "H4")
         {
             var n = MasterData.New<NewFormsetting>();
-            n.Fs_Formid = form; n.Fs_Name = name; n.Fs_Id = "H4";
+            n.Fs_Formid = form; n.Fs_Name = name; n.Fs_Id = com;
             n.Fs_Columnindex = index; n.Fs_Width = width; n.Fs_Format = format; n.Fs_Columntype = type; n.Fs_Isshow = show;
             BusinessAgent.Method.Insert(n);
         }
@@ -86,7 +86,7 @@ namespace CytaNex.Tests
             {
                 var q = new QueryCondition<Formsetting>();
                 q.addCondition(p => p.Fs_Formid, Compare.Equal, form);
-                foreach (var r in BusinessAgent.Method.DataQuery(q).ToList().Where(r => r.Fs_Id == "H4")) BusinessAgent.Method.Delete(r);
+                foreach (var r in BusinessAgent.Method.DataQuery(q).ToList().Where(r => r.Fs_Id == "H4" || r.Fs_Id == "H5")) BusinessAgent.Method.Delete(r);
             }
         }
     }
