@@ -282,8 +282,9 @@ namespace CytaNex.Tests
             foreach (var c in new[] { "H4C001:H4甲:1:", "H4C002:H4乙:1:", "H4C003:H4丙:2:H4C001", "H4C004:H4丁:2:H4C002" })
             {
                 var n = new NewCustomer();
+                var cols = c.Split(':');
                 n.Init();
-                n.Cu_No = c.Split(':')[0]; n.Cu_Id = "H4"; n.Cu_Na = c.Split(':')[1]; n.Cu_Usetype = c.Split(':')[2]; n.Cu_Shipcust = c.Split(':')[3];
+                n.Cu_No = cols[0]; n.Cu_Id = "H4"; n.Cu_Na = cols[1]; n.Cu_Usetype = cols[2]; n.Cu_Shipcust = cols[3];
                 BusinessAgent.Method.Insert(n);
             }
             try
