@@ -17,10 +17,11 @@ namespace CytaNex.BusinessLogic
         where Entity : class, new()
     {
         /// <summary>
-        /// ErrorCode and ErrorMessage are static per closed generic type, so every caller of
-        /// BaseEntity&lt;X&gt; shares one value; the length check overwrites them and nothing
-        /// clears them.
+        /// ErrorCode and ErrorMessage are static per closed generic type and per thread, so every
+        /// caller of BaseEntity&lt;X&gt; on one thread shares one value; the length check
+        /// overwrites them and nothing clears them.
         /// </summary>
+        [ThreadStatic]
         private static string _errorcode = "";
 
         public static string ErrorCode
@@ -29,6 +30,7 @@ namespace CytaNex.BusinessLogic
             set { _errorcode = value; }
         }
 
+        [ThreadStatic]
         private static string _errormessage = "";
 
         public static string ErrorMessage
@@ -193,15 +195,20 @@ namespace CytaNex.BusinessLogic
                         //確定要寫入的TABLE 是否需要 同各公司同步
                         if (CheckIsSync(entity.GetType().Name.Replace("Entity", "")))
                         {
-                            // Unlike Insert, the same entity object is reused and its company
-                            // field is changed before each update. It keeps the last company's id
-                            // after the loop.
+                            // As in Insert, a fresh copy is updated for each company, so the
+                            // caller's entity keeps its own company id.
+                            Entity entity_new;
                             string CompanyField = entity.GetType().GetProperties()[0].Name.Split('_')[0] + "_Id";
                             var list = db.GetTable<CompanyEntity>().ToList();
                             for (int i = 0; i < list.Count(); i++)
                             {
-                                entity.GetType().GetProperty(CompanyField).SetValue(entity, list[i].Com_Id, null);
-                                flag = db.Update(entity);
+                                entity_new = new Entity();
+                                foreach (var p in entity.GetType().GetProperties())
+                                {
+                                    entity_new.GetType().GetProperty(p.Name).SetValue(entity_new, p.GetValue(entity, null), null);
+                                }
+                                entity_new.GetType().GetProperty(CompanyField).SetValue(entity_new, list[i].Com_Id, null);
+                                flag = db.Update(entity_new);
                             }
                         }
                         else
@@ -473,11 +480,12 @@ namespace CytaNex.BusinessLogic
             {
                 if (Type.GetTypeCode(p.PropertyType) == TypeCode.String)
                 {
-                    // A limit of 0, from a column with no char length, flags any non-empty string.
+                    // A limit of 0, from a column with no char length such as "max" or text, is
+                    // not checked.
                     int FieldLengthLimit = getLengthLimit(entity, p.Name);
                     string FieldValue = (string)p.GetValue(entity, null);
                     // A null string never fails the length check.
-                    if (FieldValue != null && FieldValue.Length > FieldLengthLimit)
+                    if (FieldValue != null && FieldLengthLimit > 0 && FieldValue.Length > FieldLengthLimit)
                     {
                         result = false;
                         _errorcode = "msg0011";

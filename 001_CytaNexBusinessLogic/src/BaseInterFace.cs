@@ -82,9 +82,9 @@ namespace CytaNex.BusinessLogic
         /// <returns></returns>
         public T Clone<T>()
         {
-            // Only T is checked for being serializable, but this object is what gets copied. The
-            // cast fails when this is not a T.
-            if (!typeof(T).IsSerializable)
+            // This object's own type is checked for being serializable, since it is what gets
+            // copied. The cast fails when this is not a T.
+            if (!this.GetType().IsSerializable)
             {
                 return (T)(this.MemberwiseClone());
             }
@@ -106,7 +106,7 @@ namespace CytaNex.BusinessLogic
         {
             Entity result = new Entity();
             //先跑屬性，再跑欄位
-            foreach (var p in result.GetType().GetProperties())
+            foreach (var p in result.GetType().GetProperties().Where(w => w.CanWrite))
             {
                 var pinfo = this.GetType().GetProperty(p.Name,
                     BindingFlags.IgnoreCase | BindingFlags.Instance | BindingFlags.Public);
@@ -152,7 +152,7 @@ namespace CytaNex.BusinessLogic
         {
             NewT result = new NewT();
             //先跑屬性，再跑欄位
-            foreach (var p in result.GetType().GetProperties())
+            foreach (var p in result.GetType().GetProperties().Where(w => w.CanWrite))
             {
                 var pinfo = this.GetType().GetProperty(p.Name,
                     BindingFlags.IgnoreCase | BindingFlags.Instance | BindingFlags.Public);

@@ -51,12 +51,11 @@ namespace CytaNex.BusinessLogic
                     }
                 }
             }
-            // Public fields are mapped in the same way, but there is no CanWrite check, so a
-            // read-only target property throws here.
+            // Public fields are mapped in the same way, and read-only targets are skipped too.
             foreach (FieldInfo FromField in fc.GetType().GetFields())
             {
                 PropertyInfo ToField = tc.GetType().GetProperty(FromField.Name, BindingFlags.IgnoreCase | BindingFlags.Instance | BindingFlags.Public);
-                if (ToField != null)
+                if (ToField != null && ToField.CanWrite)
                 {
                     object dataValue;
                     if (FromField.FieldType == typeof(string))

@@ -40,7 +40,7 @@ namespace CytaNex.DataAccess
         }
 
         /// <summary>
-        /// Runs on a context of its own, so one object can be updated again (BaseEntity does so for each company of a synced table).
+        /// Runs on a context of its own, so the caller's context tracks nothing of the update.
         /// </summary>
         public bool Update<T>(T entity) where T : class
         {

@@ -158,9 +158,8 @@ namespace CytaNex.BusinessLogic
                         //找子類別
                         foreach (PropertyInfo info in typeof(T).GetProperties())     //子類
                         {
-                            // info.GetType() is the PropertyInfo's own type, so this test does not
-                            // look at the property's type.
-                            if (info.GetType().IsClass)
+                            // Only properties of a class type other than string are searched.
+                            if (info.PropertyType.IsClass && info.PropertyType != typeof(string))
                             {
                                 property = info.PropertyType.GetProperty(attributename);
                                 if (property != null)

@@ -306,9 +306,8 @@ namespace infoControl
 
                         //改變Column Height
                         int crlHeight = (int)(CrlRowHeight[this.gridcounter] * HeightScale);
-                        // The stored value is the row template height, but it is written to the
-                        // column header height.
-                        grid.ColumnHeadersHeight = crlHeight;
+                        // The stored value is the row template height, and it goes back there.
+                        grid.RowTemplate.Height = crlHeight;
 
                         this.gridcounter++;
                     }
@@ -890,8 +889,8 @@ namespace infoControl
             //遍历查询结果，并对有必入字段项进行背景色更改及tag标准更改
             for (int i = 0; i < ColumnInfo.Count; i++)
             {
-                // The search always starts from the whole form; the Ctrl parameter is not used.
-                Control targetCtrl = this.FindControlByName("txt" + ColumnInfo[i].Nlf_Key, this);
+                // The search starts from the given container.
+                Control targetCtrl = this.FindControlByName("txt" + ColumnInfo[i].Nlf_Key, Ctrl);
                 if (targetCtrl != null)
                 {
                     targetCtrl.BackColor = color;
@@ -960,12 +959,14 @@ namespace infoControl
                     DataGridView grid = (DataGridView)x;
                     for (int i = 0; i < grid.Columns.Count; i++)
                     {
-                        if (grid.Columns[i].Name.Contains(name))
+                        if (grid.Columns[i].Name.EndsWith(name))
                         {
                             result = x;
                             break;
                         }
                     }
+                    if (result != null)
+                        break;
                 }
             }
             return result;

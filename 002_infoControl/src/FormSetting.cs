@@ -184,6 +184,7 @@ namespace infoControl
                 EditScreen.LanguageId = FSetList[i].Fs_Name.Replace("lbl", "");
                 EditScreen.StartPosition = FormStartPosition.CenterParent;
                 EditScreen.ShowDialog();
+                EditScreen.Dispose();
             }
         }
 

@@ -46,7 +46,7 @@ namespace infoControl
             // A separator at position 0 counts as not found, so rvalue becomes the whole text.
             // Example: Text "A01|Apple", signal "|", rnum 1 gives "A01|Apple|", split into "A01",
             // "Apple", "", so rvalue is "Apple".
-            if (this.Text.IndexOf(signal) > 0)
+            if (this.Text.IndexOf(signal, StringComparison.Ordinal) > 0)
             {
                 string ms_str = this.Text + signal;
                 // Each character of signal is its own separator.
@@ -88,6 +88,15 @@ namespace infoControl
         }
 
         
+
+        protected override void OnKeyDown(KeyEventArgs e)
+        {
+            // Read-only also swallows Delete, arrows and the other keys that are not characters.
+            if (this.ReadOnly)
+                e.SuppressKeyPress = true;
+            else
+                base.OnKeyDown(e);
+        }
 
         protected override void WndProc(ref Message m)
         {

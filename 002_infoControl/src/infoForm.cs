@@ -80,7 +80,7 @@ namespace infoControl
                             break;
                         case "System.Windows.Forms.NumericUpDown":
                             NumericUpDown NumUD = (NumericUpDown)control_item;
-                            NumUD.Value = 0;
+                            NumUD.Value = Math.Max(NumUD.Minimum, Math.Min(0, NumUD.Maximum));
                             break;
                         case "infoControl.infoComboBox":
                             infoComboBox cmb = (infoComboBox)control_item;
@@ -242,6 +242,8 @@ namespace infoControl
                         {
                             reutrn_Boolean = CheckData(control_Item);
                         }
+                        if (reutrn_Boolean == false)
+                            break;
                     }
 
                     // A control whose Tag is null throws here and ends in the empty catch, so it
@@ -251,7 +253,7 @@ namespace infoControl
                         switch (control_Item.GetType().ToString())
                         {
                             case "System.Windows.Forms.Label":
-                            case "System.Windows.Forms.Buttom":
+                            case "System.Windows.Forms.Button":
                                 break;
                             case "infoControl.infoComboBox":
                                 infoComboBox cmb = (infoComboBox)control_Item;
@@ -267,8 +269,8 @@ namespace infoControl
                                 }
                                 break;
                         }
-                        // The message is shown at the level where the empty field was found, and
-                        // the check stops at that level.
+                        // The message is shown once, at the level where the empty field was
+                        // found, and the check stops there and at each level above it.
                         if (reutrn_Boolean == false)
                         {
                             MessageBox.Show(GetLanguageValue("msg0008"));

@@ -120,6 +120,7 @@ namespace infoControl
                         _cuna = tempForm.cu_na;
                     }
                 }
+                tempForm.Dispose();
             }
         }
 

@@ -93,7 +93,9 @@ namespace CytaNex.BusinessLogic
                 i = sNo.IndexOf("X");
                 j = sNo.LastIndexOf("X");
                 k = j - i + 1;
-                sRet = sRet.Replace(sNo.Substring(i, k), title);
+                // A mark holds the title's place until the end, so the codes below cannot match
+                // letters inside the title.
+                sRet = sRet.Replace(sNo.Substring(i, k), "\u0001");
             }
 
             if (sNo.Contains("Y"))
@@ -158,7 +160,7 @@ namespace CytaNex.BusinessLogic
                 sRet = sRet.Replace(sNo.Substring(i, k), s);
             }
             #endregion
-            return sRet.Trim();
+            return sRet.Replace("\u0001", title).Trim();
         }
     }
 }

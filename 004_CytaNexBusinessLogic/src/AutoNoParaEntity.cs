@@ -70,7 +70,7 @@ namespace CytaNex.BusinessLogic
             }
             catch (Exception ex)
             {
-                throw new Exception("取得自動編號設置檔資訊發生問題r\n" + ex.Message);
+                throw new Exception("取得自動編號設置檔資訊發生問題\r\n" + ex.Message);
             }
             return result;
         }

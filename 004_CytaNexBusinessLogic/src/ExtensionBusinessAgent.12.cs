@@ -7,6 +7,7 @@ namespace CytaNex.BusinessLogic
     using System.Linq.Expressions;
     using System.Reflection;
     using System.Text;
+    using System.Text.RegularExpressions;
     using System.Windows.Forms;
 
     //BasicInterFace
@@ -383,31 +384,30 @@ namespace CytaNex.BusinessLogic
 
             try
             {
-                // Each modifier is tested on an upper-cased copy but removed with a case-sensitive
-                // Replace, so "ctrl+s" sets Keys.Control yet leaves "ctrl+s" in the text for the
-                // KeysConverter to parse. Callers should pass modifier prefixes in upper case.
+                // Each modifier is tested and removed ignoring case, so "ctrl+s" gives Keys.Control
+                // and leaves "s" for the KeysConverter to parse.
                 if (KeyContext.ToUpper().Contains("CTRL+"))
                 {
                     returnobj = returnobj | Keys.Control;
-                    KeyContext = KeyContext.Replace("CTRL+", "");
+                    KeyContext = Regex.Replace(KeyContext, "CTRL\\+", "", RegexOptions.IgnoreCase);
                 }
 
                 if (KeyContext.ToUpper().Contains("ALT+"))
                 {
                     returnobj = returnobj | Keys.Alt;
-                    KeyContext = KeyContext.Replace("ALT+", "");
+                    KeyContext = Regex.Replace(KeyContext, "ALT\\+", "", RegexOptions.IgnoreCase);
                 }
 
                 if (KeyContext.ToUpper().Contains("LSHIFT+"))
                 {
                     returnobj = returnobj | Keys.Shift;
-                    KeyContext = KeyContext.Replace("LSHIFT+", "");
+                    KeyContext = Regex.Replace(KeyContext, "LSHIFT\\+", "", RegexOptions.IgnoreCase);
                 }
 
                 if (KeyContext.ToUpper().Contains("RSHIFT+"))
                 {
                     returnobj = returnobj | Keys.Shift;
-                    KeyContext = KeyContext.Replace("RSHIFT+", "");
+                    KeyContext = Regex.Replace(KeyContext, "RSHIFT\\+", "", RegexOptions.IgnoreCase);
                 }
 
                 // When the text held only modifiers, for example "CTRL+", nothing is left to

@@ -61,7 +61,7 @@ namespace CytaNex.BusinessLogic
                 }
                 else
                 {
-                    propType = p.PropertyType; // String/others
+                    propType = Nullable.GetUnderlyingType(p.PropertyType) ?? p.PropertyType; // String/others
                 }
 
                 #endregion
@@ -161,7 +161,7 @@ namespace CytaNex.BusinessLogic
                     PropertyInfo pr = info.GetType().GetProperty(writeColumnName);
                     if (pr != (PropertyInfo)null && pr.CanWrite)
                     {
-                        pr.SetValue(info, dt.Rows[i][j], null);
+                        pr.SetValue(info, dt.Rows[i][j] == DBNull.Value ? null : dt.Rows[i][j], null);
                     }
                 }
 

@@ -167,6 +167,7 @@ namespace CytaNex.Tests
                 var c = n.Clone<NewNlanguagefk>();
                 c.Nlf_Memo = "other";
                 Assert.Equal("H1DEF", n.Nlf_Memo);
+                Assert.Equal("H1", new NewCurrency { Cur_Name = "H1" }.ToNewClass<Currency>().Cur_Name);
                 var q = new QueryCondition<Nlanguagefk>();
                 q.addLeftParentheses();
                 q.addCondition(p => p.Nlf_Table, Compare.Equal, "H1_Tbl4");

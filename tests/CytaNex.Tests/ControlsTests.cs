@@ -43,11 +43,12 @@ namespace CytaNex.Tests
                 var inner = new TextBox { Text = "9" };
                 var panel = new Panel();
                 panel.Controls.Add(inner);
-                f.Controls.AddRange(boxes.Concat(new Control[] { chk, panel }).ToArray());
+                var num = new NumericUpDown { Minimum = 1, Value = 5 };
+                f.Controls.AddRange(boxes.Concat(new Control[] { chk, panel, num }).ToArray());
                 f.Show();
-                f.FiledClear(f);
+                Ui.Dialogs(() => f.FiledClear(f));
                 Assert.Equal(new[] { "0", "", "ABC", "", "" }, boxes.Concat(new[] { inner }).Select(b => b.Text));
-                Assert.False(chk.Checked);
+                Assert.True(!chk.Checked && num.Value == 1);
 
                 inner.Tag = "NotEmpty";
                 var said = new List<string>();
@@ -343,9 +344,12 @@ namespace CytaNex.Tests
                 cb.Text = "Plain";
                 Ui.Raise(cb, "OnLeave", EventArgs.Empty);
                 Assert.Equal("Plain", cb.rvalue);
+                cb.Items.AddRange(new object[] { "A", "B" });
+                cb.SelectedIndex = 0;
                 cb.ReadOnly = true;
+                Ui.Raise(cb, "OnKeyDown", new KeyEventArgs(Keys.Down));
                 Func<Control, char, bool> takes = (c, ch) => { var e = new KeyPressEventArgs(ch); Ui.Raise(c, "OnKeyPress", e); return !e.Handled; };
-                Assert.True(cb.BackColor == SystemColors.Control && !cb.TabStop && !takes(cb, 'x'));
+                Assert.True(cb.BackColor == SystemColors.Control && !cb.TabStop && !takes(cb, 'x') && cb.SelectedIndex == 0);
 
                 Cursor.Position = f.PointToScreen(new Point(10, 290));
                 Ui.Pump(1500);
@@ -353,6 +357,8 @@ namespace CytaNex.Tests
                 Cursor.Position = rp.PointToScreen(new Point(2, 50));
                 Ui.Pump(1500);
                 Assert.Equal(200, rp.Width);
+                rp.Dispose();
+                Ui.Pump(600);
 
                 Assert.True(takes(nb, '5') && !takes(nb, 'a') && takes(nb, '-') && takes(nb, '\b'));
                 nb.Text = "-1.5";

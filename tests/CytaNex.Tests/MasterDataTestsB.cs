@@ -133,14 +133,18 @@ namespace CytaNex.Tests
             }
         }
 
+        class Wide : BaseInterFace { public long? H3L { get; set; } }
+
         [Fact]
         public void DataTableRoundTrip()
         {
-            var list = new List<NewTrade> { New<NewTrade>(o => { o.Trade_No = "H3T"; o.Trade_Name = "A"; }) };
+            var list = new List<NewTrade> { New<NewTrade>(o => { o.Trade_No = "H3T"; o.Trade_Name = "A"; }), New<NewTrade>(o => o.Trade_Name = null) };
             Assert.Contains("Trade_Name", m.GetDataTable<NewTrade>().Columns.Cast<System.Data.DataColumn>().Select(c => c.ColumnName));
+            Assert.Equal(typeof(long), m.GetDataTable<Wide>().Columns["H3L"].DataType);
             var back = m.DataTableToList<NewTrade>(m.ClassListToDataTable(list));
-            Assert.Equal("H3T", back.Single().Trade_No);
-            Assert.Equal("A", back.Single().Trade_Name);
+            Assert.Equal("H3T", back[0].Trade_No);
+            Assert.Equal("A", back[0].Trade_Name);
+            Assert.Null(back[1].Trade_Name);
         }
 
         [Fact]
