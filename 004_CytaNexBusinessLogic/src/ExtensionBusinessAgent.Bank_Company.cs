@@ -54,11 +54,11 @@ namespace CytaNex.BusinessLogic
                             Bank_IsObu = (bool?)obj.Bank_IsObu
                         };
             }
-            catch (Exception Exp)
+            catch (Exception ex)
             {
                 // Only the inner message is kept; the original exception type and stack trace are
                 // dropped.
-                throw new Exception("取得銀行帳戶基本資料發生問題(Interface)\r\n" + Exp.Message);
+                throw new Exception("取得銀行帳戶基本資料發生問題(Interface)\r\n" + ex.Message);
             }
             return rlist;
         }

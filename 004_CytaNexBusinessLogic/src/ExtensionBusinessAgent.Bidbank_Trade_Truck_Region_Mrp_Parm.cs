@@ -15,9 +15,9 @@ namespace CytaNex.BusinessLogic
         public static Bidbank GetBidbankByPK(this BusinessAgentBase value, string bid_no)
         {
             // Looks up one bidding bank record by its number and returns null if none exists.
-            QueryCondition<Bidbank> obj = new QueryCondition<Bidbank>();
-            obj.addCondition<string>(p => p.Bid_No, Compare.Equal, bid_no);
-            return value.DataQuery(obj).FirstOrDefault();
+            QueryCondition<Bidbank> qryobj = new QueryCondition<Bidbank>();
+            qryobj.addCondition<string>(p => p.Bid_No, Compare.Equal, bid_no);
+            return value.DataQuery(qryobj).FirstOrDefault();
         }
         #endregion
 
@@ -111,9 +111,9 @@ namespace CytaNex.BusinessLogic
         {
             // Returns null when no trade has this number, because the lookup ends in
             // FirstOrDefault.
-            QueryCondition<Trade> obj = new QueryCondition<Trade>();
-            obj.addCondition<String>(p => p.Trade_No, Compare.Equal, trade_no);
-            return value.DataQuery(obj).FirstOrDefault();
+            QueryCondition<Trade> qryobj = new QueryCondition<Trade>();
+            qryobj.addCondition<String>(p => p.Trade_No, Compare.Equal, trade_no);
+            return value.DataQuery(qryobj).FirstOrDefault();
         }
         #endregion
 
@@ -214,14 +214,14 @@ namespace CytaNex.BusinessLogic
         public static Truck GetTruckByPK(this BusinessAgentBase value, String trk_no, String trk_id)
         {
             // A truck is keyed by the pair of number and id, so both conditions must match.
-            QueryCondition<Truck> obj = new QueryCondition<Truck>();
-            obj.addCondition<String>(p => p.Trk_No, Compare.Equal, trk_no);
+            QueryCondition<Truck> qryobj = new QueryCondition<Truck>();
+            qryobj.addCondition<String>(p => p.Trk_No, Compare.Equal, trk_no);
             // The two conditions need this explicit AND between them to form one combined
             // predicate.
-            obj.addAnd();
-            obj.addCondition<String>(p => p.Trk_Id, Compare.Equal, trk_id);
+            qryobj.addAnd();
+            qryobj.addCondition<String>(p => p.Trk_Id, Compare.Equal, trk_id);
             // Returns null when no truck matches both key parts.
-            return value.DataQuery(obj).FirstOrDefault();
+            return value.DataQuery(qryobj).FirstOrDefault();
         }
         #endregion
 
@@ -319,13 +319,13 @@ namespace CytaNex.BusinessLogic
         public static Region GetRegionByPK(this BusinessAgentBase value, String reg_no, String reg_id)
         {
             // A region is keyed by number and id together, so both must be given and must match.
-            QueryCondition<Region> obj = new QueryCondition<Region>();
-            obj.addCondition<String>(p => p.Reg_No, Compare.Equal, reg_no);
+            QueryCondition<Region> qryobj = new QueryCondition<Region>();
+            qryobj.addCondition<String>(p => p.Reg_No, Compare.Equal, reg_no);
             // The conditions are joined with AND so that both key parts must match the same row.
-            obj.addAnd();
-            obj.addCondition<String>(p => p.Reg_Id, Compare.Equal, reg_id);
+            qryobj.addAnd();
+            qryobj.addCondition<String>(p => p.Reg_Id, Compare.Equal, reg_id);
             // Returns null when no region matches both key parts.
-            return value.DataQuery(obj).FirstOrDefault();
+            return value.DataQuery(qryobj).FirstOrDefault();
         }
         #endregion
 

@@ -25,14 +25,14 @@ namespace CytaNex.BusinessLogic
             IQueryable<Customer> reval = null;
             try
             {
-                IQueryable<CustomerEntity> entity = null;
+                IQueryable<CustomerEntity> entities = null;
                 // A null or empty predicate counts as no filter at all, and every customer record
                 // is returned.
                 string whexp = qryobj.getEntityPredicate();
                 if (whexp == null || whexp == string.Empty)
-                    entity = CustomerEntity.GetData();
+                    entities = CustomerEntity.GetData();
                 else
-                    entity = CustomerEntity.GetData(whexp, qryobj.getVaues());
+                    entities = CustomerEntity.GetData(whexp, qryobj.getVaues());
                 // This single parameter stands for one entity row, and every binding below reads
                 // from it. The same instance must also be passed to Expression.Lambda, or the
                 // lambda fails on an unbound parameter.
@@ -163,7 +163,7 @@ namespace CytaNex.BusinessLogic
                 // Errors raised then, such as a failed database read or a null text column
                 // reaching Trim, surface at the caller's enumeration rather than in the catch
                 // block below, and they come through without the customer-data wording.
-                reval = entity.Select(Expression.Lambda<Func<CustomerEntity, Customer>>(selexp, new[] { obj }));
+                reval = entities.Select(Expression.Lambda<Func<CustomerEntity, Customer>>(selexp, new[] { obj }));
             }
             catch (Exception ex)
             {

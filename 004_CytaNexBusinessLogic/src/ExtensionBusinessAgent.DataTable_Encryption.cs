@@ -24,13 +24,13 @@ namespace CytaNex.BusinessLogic
             entity.Init();
 
             // 取得entity所有屬性
-            PropertyInfo[] properts = entity.GetType().GetProperties();
+            PropertyInfo[] properties = entity.GetType().GetProperties();
 
 
             // 建立欄位名稱跟型別 
-            for (int i = 0; i < properts.Length; i++)
+            for (int i = 0; i < properties.Length; i++)
             {
-                PropertyInfo p = properts[i];
+                PropertyInfo p = properties[i];
 
                 #region Data type
 

@@ -35,22 +35,22 @@ namespace CytaNex.BusinessLogic
         public static IQueryable<BasicInterFace.Dept> DataQuery(this BusinessAgentBase value,
             QueryCondition<BasicInterFace.Dept> qryobj)
         {
-            IQueryable<BasicInterFace.Dept> allMember = null;
+            IQueryable<BasicInterFace.Dept> allDept = null;
             try
             {
-                IQueryable<DeptEntity> allMemEntity = null;
+                IQueryable<DeptEntity> allDeptEntity = null;
                 // A null or empty predicate means no condition was added, so the unfiltered
                 // GetData overload is used instead of an empty filter.
                 string predicate = qryobj.getEntityPredicate();
                 if (predicate == null || predicate == string.Empty)
-                    allMemEntity = DeptEntity.GetData();
+                    allDeptEntity = DeptEntity.GetData();
                 else
-                    allMemEntity = DeptEntity.GetData(predicate, qryobj.getVaues());
+                    allDeptEntity = DeptEntity.GetData(predicate, qryobj.getVaues());
 
                 // The projection is deferred, so a null text column or a database failure surfaces
                 // only when the result is enumerated, outside this try block. Dept_Mancou and
                 // Dept_Org are copied untrimmed.
-                allMember = from obj in allMemEntity
+                allDept = from obj in allDeptEntity
                             select new BasicInterFace.Dept
                             {
                                 _dept_no = obj.Dept_No.Trim(),
@@ -69,7 +69,7 @@ namespace CytaNex.BusinessLogic
                 // stack trace are lost.
                 throw new Exception("取得所有部門基本資料發生問題(Interface)\r\n" + err.Message);
             }
-            return allMember;
+            return allDept;
         }
         #endregion
 

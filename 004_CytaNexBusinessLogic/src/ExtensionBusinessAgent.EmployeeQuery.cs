@@ -20,16 +20,16 @@ namespace CytaNex.BusinessLogic
             IQueryable<CytaNex.BusinessLogic.BasicInterFace.Employee> qry = null;
             try
             {
-                IQueryable<EmployeeEntity> qry1 = null;
+                IQueryable<EmployeeEntity> source = null;
                 // A null or empty predicate means no filter, and every employee row is read.
                 string strpredicate = qryobj.getEntityPredicate();
                 if (strpredicate == null || strpredicate == string.Empty)
-                    qry1 = EmployeeEntity.GetData();
-                else qry1 = EmployeeEntity.GetData(strpredicate, qryobj.getVaues());
+                    source = EmployeeEntity.GetData();
+                else source = EmployeeEntity.GetData(strpredicate, qryobj.getVaues());
                 // LINQ to SQL defers translation and execution until enumeration. Failures at that
                 // point, including those inside the Trim calls, happen in the caller and are not
                 // wrapped by the catch below.
-                qry = from obj in qry1
+                qry = from obj in source
                       select new CytaNex.BusinessLogic.BasicInterFace.Employee()
                       {
                           // Text fields are trimmed so fixed-width column padding does not reach
@@ -107,11 +107,11 @@ namespace CytaNex.BusinessLogic
                           Emp_School = obj.Emp_School.Trim()
                       };
             }
-            catch (Exception inp)
+            catch (Exception ex)
             {
                 // Only the inner message is kept, prefixed with a fixed description. The original
                 // exception is not attached as InnerException.
-                throw new Exception("取得員工基本資料發生問題(Interface)\r\n" + inp.Message);
+                throw new Exception("取得員工基本資料發生問題(Interface)\r\n" + ex.Message);
             }
             // This is never null when reached, because every path through the try block assigns
             // qry or throws.

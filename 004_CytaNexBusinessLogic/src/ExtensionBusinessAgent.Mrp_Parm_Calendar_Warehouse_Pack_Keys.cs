@@ -29,13 +29,13 @@ namespace CytaNex.BusinessLogic
             try
             {
                 IQueryable<Mrp_ParmEntity> qry;
-                string query = qryobj.getEntityPredicate();
+                string predicate = qryobj.getEntityPredicate();
                 // An empty predicate must go to the parameterless GetData, because Dynamic LINQ
                 // cannot parse an empty where string.
-                if (query == null || query == string.Empty)
+                if (predicate == null || predicate == string.Empty)
                     qry = Mrp_ParmEntity.GetData();
                 else
-                    qry = Mrp_ParmEntity.GetData(query, qryobj.getVaues());
+                    qry = Mrp_ParmEntity.GetData(predicate, qryobj.getVaues());
 
                 // The projection is built by hand as an expression tree so the query provider can
                 // translate it. Private fields such as "_mrpp_no" and "_mrpp_id" are bound
@@ -149,11 +149,11 @@ namespace CytaNex.BusinessLogic
             try
             {
                 IQueryable<CalendarEntity> qry;
-                string query = qryobj.getEntityPredicate();
-                if (query == null || query == string.Empty)
+                string predicate = qryobj.getEntityPredicate();
+                if (predicate == null || predicate == string.Empty)
                     qry = CalendarEntity.GetData();
                 else
-                    qry = CalendarEntity.GetData(query, qryobj.getVaues());
+                    qry = CalendarEntity.GetData(predicate, qryobj.getVaues());
 
                 ParameterExpression p = Expression.Parameter(typeof(CalendarEntity), "obj");
                 Expression<Func<CalendarEntity, Calendar>> createData = Expression.Lambda<Func<CalendarEntity, Calendar>>(
@@ -238,11 +238,11 @@ namespace CytaNex.BusinessLogic
             try
             {
                 IQueryable<WarehouseEntity> qry;
-                string query = qryobj.getEntityPredicate();
-                if (query == null || query == string.Empty)
+                string predicate = qryobj.getEntityPredicate();
+                if (predicate == null || predicate == string.Empty)
                     qry = WarehouseEntity.GetData();
                 else
-                    qry = WarehouseEntity.GetData(query, qryobj.getVaues());
+                    qry = WarehouseEntity.GetData(predicate, qryobj.getVaues());
 
                 ParameterExpression p = Expression.Parameter(typeof(WarehouseEntity), "obj");
                 Expression<Func<WarehouseEntity, Warehouse>> createData = Expression.Lambda<Func<WarehouseEntity, Warehouse>>(
@@ -327,11 +327,11 @@ namespace CytaNex.BusinessLogic
             try
             {
                 IQueryable<PackEntity> qry;
-                string query = qryobj.getEntityPredicate();
-                if (query == null || query == string.Empty)
+                string predicate = qryobj.getEntityPredicate();
+                if (predicate == null || predicate == string.Empty)
                     qry = PackEntity.GetData();
                 else
-                    qry = PackEntity.GetData(query, qryobj.getVaues());
+                    qry = PackEntity.GetData(predicate, qryobj.getVaues());
 
                 ParameterExpression p = Expression.Parameter(typeof(PackEntity), "obj");
                 Expression<Func<PackEntity, Pack>> createData = Expression.Lambda<Func<PackEntity, Pack>>(

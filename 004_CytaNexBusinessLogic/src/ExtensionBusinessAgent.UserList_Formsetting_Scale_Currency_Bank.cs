@@ -19,7 +19,7 @@ namespace CytaNex.BusinessLogic
 			IQueryable<TrusteeUserList> data;
 			try
 			{
-				IQueryable<TrusteeEntity.UserList> Data = TrusteeEntity.GetUserList();
+				IQueryable<TrusteeEntity.UserList> userList = TrusteeEntity.GetUserList();
 
 				var parameter = Expression.Parameter(typeof(TrusteeEntity.UserList), "obj");
 				// Builds obj => new TrusteeUserList { User_Account = obj.User_Account, User_Name =
@@ -35,7 +35,7 @@ Expression.Bind(typeof(TrusteeUserList).GetMethod("set_User_Name", new Type[] { 
 
 				// The select is deferred, so the user list is read only when the result is
 				// enumerated.
-				data = Data.Select(Expression.Lambda<Func<TrusteeEntity.UserList, TrusteeUserList>>(memberInitExpression, parameter));
+				data = userList.Select(Expression.Lambda<Func<TrusteeEntity.UserList, TrusteeUserList>>(memberInitExpression, parameter));
 			}
 			catch (Exception ex)
 			{
@@ -62,18 +62,18 @@ Expression.Bind(typeof(TrusteeUserList).GetMethod("set_User_Name", new Type[] { 
 		}
 		public static IQueryable<Formsetting> DataQuery(this BusinessAgentBase value, QueryCondition<Formsetting> qryobj)
 		{
-			IQueryable<Formsetting> _data = null;
+			IQueryable<Formsetting> data = null;
 
 			try
 			{
-				IQueryable<FormsettingEntity> Data = null;
+				IQueryable<FormsettingEntity> entities = null;
 				string predicate = qryobj.getEntityPredicate();
 				// An empty or missing predicate means no condition, so the whole table is read;
 				// passing an empty string into the dynamic predicate overload is avoided.
 				if (predicate == null || predicate == string.Empty)
-					Data = BaseEntity<FormsettingEntity>.GetData();
+					entities = BaseEntity<FormsettingEntity>.GetData();
 				else
-					Data = BaseEntity<FormsettingEntity>.GetData(predicate, qryobj.getVaues());
+					entities = BaseEntity<FormsettingEntity>.GetData(predicate, qryobj.getVaues());
 				var parameter = Expression.Parameter(typeof(FormsettingEntity), "obj");
 				MemberInitExpression memberInitExpression = Expression.MemberInit(
 	Expression.New(typeof(Formsetting).GetConstructor(new Type[] { })),
@@ -106,7 +106,7 @@ Expression.Bind(typeof(Formsetting).GetMethod("set_Fs_Isshow", new Type[] { type
 				// The projection is only composed here, not run; errors from the database or from
 				// Trim on a null value surface when the caller enumerates the result, outside this
 				// try block.
-				_data = Data.Select<FormsettingEntity, Formsetting>(Expression.Lambda<Func<FormsettingEntity, Formsetting>>(memberInitExpression, parameter));
+				data = entities.Select<FormsettingEntity, Formsetting>(Expression.Lambda<Func<FormsettingEntity, Formsetting>>(memberInitExpression, parameter));
 			}
 			catch (Exception ex)
 			{
@@ -114,7 +114,7 @@ Expression.Bind(typeof(Formsetting).GetMethod("set_Fs_Isshow", new Type[] { type
 				// dropped.
 				throw new Exception("取得表單顯示內容設定發生問題(Interface)\r\n" + ex.Message);
 			}
-			return _data;
+			return data;
 		}
 		/// <summary>
 		/// All three key parts are combined with AND; returns null when no row matches. Because
@@ -140,21 +140,21 @@ Expression.Bind(typeof(Formsetting).GetMethod("set_Fs_Isshow", new Type[] { type
 		/// </summary>
 		public static Scale GetScale(this BusinessAgentBase value, string scale_no)
 		{
-			Scale _data = new Scale();
+			Scale scale = new Scale();
 			// Reads columns by position: 0 number, 1 name, 2 conversion factor, 3 decimals, 4
 			// minimum value. Changing the column order of the returned table breaks this mapping.
 			DataTable dtScale = BusinessAgent.Method.GetFieldData("Ord_Scale", 1, scale_no);
 			if (dtScale.Rows.Count > 0)
 			{
-				_data.Scale_No = dtScale.Rows[0][0].ToString().Trim();
-				_data.Scale_Name = dtScale.Rows[0][1].ToString().Trim();
+				scale.Scale_No = dtScale.Rows[0][0].ToString().Trim();
+				scale.Scale_Name = dtScale.Rows[0][1].ToString().Trim();
 				// Parsing goes through the current culture; a DBNull cell becomes an empty string
 				// and makes Parse throw a FormatException.
-				_data.Scale_ConvertionFactor = decimal.Parse(dtScale.Rows[0][2].ToString());
-				_data.Scale_Decimals = int.Parse(dtScale.Rows[0][3].ToString());
-				_data.Scale_MinValue = int.Parse(dtScale.Rows[0][4].ToString());
+				scale.Scale_ConvertionFactor = decimal.Parse(dtScale.Rows[0][2].ToString());
+				scale.Scale_Decimals = int.Parse(dtScale.Rows[0][3].ToString());
+				scale.Scale_MinValue = int.Parse(dtScale.Rows[0][4].ToString());
 			}
-			return _data;
+			return scale;
 		}
 		
 		public static bool Insert(this BusinessAgentBase value, NewCurrency obj)
@@ -171,16 +171,16 @@ Expression.Bind(typeof(Formsetting).GetMethod("set_Fs_Isshow", new Type[] { type
 		}
 		public static IQueryable<Currency> DataQuery(this BusinessAgentBase value, QueryCondition<Currency> qryobj)
 		{
-			IQueryable<Currency> _data = null;
+			IQueryable<Currency> data = null;
 
 			try
 			{
-				IQueryable<CurrencyEntity> Data = null;
+				IQueryable<CurrencyEntity> entities = null;
 				string predicate = qryobj.getEntityPredicate();
 				if (predicate == null || predicate == string.Empty)
-					Data = BaseEntity<CurrencyEntity>.GetData();
+					entities = BaseEntity<CurrencyEntity>.GetData();
 				else
-					Data = BaseEntity<CurrencyEntity>.GetData(predicate, qryobj.getVaues());
+					entities = BaseEntity<CurrencyEntity>.GetData(predicate, qryobj.getVaues());
 				var parameter = Expression.Parameter(typeof(CurrencyEntity), "obj");
 				MemberInitExpression memberInitExpression = Expression.MemberInit(
 	Expression.New(typeof(Currency).GetConstructor(new Type[] { })),
@@ -202,13 +202,13 @@ Expression.Bind(typeof(Currency).GetMethod("set_Cur_Price", new Type[] { typeof(
 		Expression.Convert(Expression.Property(parameter, typeof(CurrencyEntity).GetMethod("get_Cur_Price", new Type[] { })), typeof(Nullable<int>)))
 );
 
-				_data = Data.Select<CurrencyEntity, Currency>(Expression.Lambda<Func<CurrencyEntity, Currency>>(memberInitExpression, parameter));
+				data = entities.Select<CurrencyEntity, Currency>(Expression.Lambda<Func<CurrencyEntity, Currency>>(memberInitExpression, parameter));
 			}
 			catch (Exception ex)
 			{
 				throw new Exception("取得幣別基本資料發生問題(Interface)\r\n" + ex.Message);
 			}
-			return _data;
+			return data;
 		}
 		/// <summary>
 		/// Both parts of the key are ANDed; returns null when nothing matches.
