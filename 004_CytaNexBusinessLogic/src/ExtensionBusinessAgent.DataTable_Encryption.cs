@@ -159,7 +159,7 @@ namespace CytaNex.BusinessLogic
                     string writeColumnName = dt.Columns[j].ColumnName.Replace("lbl", "");
 
                     PropertyInfo pr = info.GetType().GetProperty(writeColumnName);
-                    if (pr != (PropertyInfo)null && pr.CanWrite)
+                    if (pr != null && pr.CanWrite)
                     {
                         pr.SetValue(info, dt.Rows[i][j] == DBNull.Value ? null : dt.Rows[i][j], null);
                     }
