@@ -99,7 +99,7 @@ namespace CytaNex.BusinessLogic
 
         #endregion
 
-        #region Condition
+        #region Widthset
         /// <summary> 
         /// 新增加工寬放資料表
         /// </summary> 

@@ -13,8 +13,6 @@ namespace CytaNex.BusinessLogic
     //BasicInterFace
     using CytaNex.BusinessLogic.BasicInterFace;
 
-    //Global
-
     public static partial class ExtensionBusinessAgent
     {
         #region Mrp_Parm
