@@ -366,7 +366,7 @@ namespace infoControl
         {
             switch (varEditMode)
             {
-                case 1: //新增中
+                case (short)EditMode.AddNew: //新增中
                     this.btnlblAdd.Enabled = false;
                     this.btnlblEdit.Enabled = false;
                     this.btnlblDelete.Enabled = false;
@@ -382,7 +382,7 @@ namespace infoControl
                     this.btnlblBottom.Enabled = false;
                     break;
 
-                case 2: //編輯中
+                case (short)EditMode.Edit: //編輯中
                     this.btnlblAdd.Enabled = false;
                     this.btnlblEdit.Enabled = false;
                     this.btnlblDelete.Enabled = false;
@@ -585,7 +585,7 @@ namespace infoControl
         /// </summary>
         private void infoTbNavi_Load(object sender, EventArgs e)
         {
-            this.editmodechange(0);
+            this.editmodechange((short)EditMode.Watch);
 
             this.btnlblAdd.Visible = this.VisibleAdd;
             this.btnlblEdit.Visible = this.VisibleEdit;
@@ -640,8 +640,8 @@ namespace infoControl
         /// </summary>
         private void btnAdd_Click(object sender, EventArgs e)
         {
-            this.editmode = 1;
-            this.editmodechange(1);
+            this.editmode = (short)EditMode.AddNew;
+            this.editmodechange((short)EditMode.AddNew);
 
             if (this.AddClick_ != null)
             {
@@ -654,8 +654,8 @@ namespace infoControl
         /// </summary>
         private void btnEdit_Click(object sender, EventArgs e)
         {
-            this.editmode = 2;
-            this.editmodechange(2);
+            this.editmode = (short)EditMode.Edit;
+            this.editmodechange((short)EditMode.Edit);
 
             if (this.EditClick_ != null)
             {
@@ -723,13 +723,13 @@ namespace infoControl
             // the next record.
             if (CheckData)
             {
-                if (editmode == 2 || !_ContinueToAdd)
+                if (editmode == (short)EditMode.Edit || !_ContinueToAdd)
                 {
                     // editmodechange(0) falls to the default branch, which re-reads the permission
                     // flags. This restores each button's allowed state rather than simply enabling
                     // it.
-                    this.editmodechange(0);
-                    this.editmode = 0;
+                    this.editmodechange((short)EditMode.Watch);
+                    this.editmode = (short)EditMode.Watch;
                 }
             }
         }
@@ -745,8 +745,8 @@ namespace infoControl
                 this.CancelClick_(sender, e);
             }
             
-            this.editmodechange(0);
-            this.editmode = 0;
+            this.editmodechange((short)EditMode.Watch);
+            this.editmode = (short)EditMode.Watch;
         }
 
         /// <summary>
