@@ -420,7 +420,7 @@ namespace infoControl
                         //改變組合件文字大小
                         FontStyle oriStyle = Ctrl.Font.Style;
                         FontFamily oriFamily = new FontFamily(Ctrl.Font.Name);
-                        Ctrl.Font = new Font(oriFamily, (float)CrlFontSize[counter], oriStyle);
+                        Ctrl.Font = new Font(oriFamily, CrlFontSize[counter], oriStyle);
                         counter = counter + 1;
                     }
                     this.AutoScroll = true;
@@ -432,9 +432,9 @@ namespace infoControl
                     // WidthScale is also used later for grid column widths.
                     this._widthscale = (float)Size.Width / (float)OriginalWidth;
                     this._heightscale = (float)Size.Height / (float)OriginalHeight;
-                    this._sizescale = (float)Math.Min(this._widthscale, this._heightscale);
+                    this._sizescale = Math.Min(this._widthscale, this._heightscale);
                     //改變各組件控件位置和大小
-                    ResetAllCtrlState(this as Control);
+                    ResetAllCtrlState(this);
 
                     // The flag is cleared only on this path, so after a shrink the next ResizeEnd
                     // runs the resize again.
@@ -761,7 +761,7 @@ namespace infoControl
                 column.DataPropertyName = fsList[i].Fs_Name.Replace("lbl", "");
 
                 // A missing width counts as 0, and the width is scaled by the current width ratio.
-                column.Width = (int)((float)(fsList[i].Fs_Width ?? 0) * this.WidthScale);
+                column.Width = (int)((fsList[i].Fs_Width ?? 0) * this.WidthScale);
 
                 // Fs_Format is trimmed and read directly, so a null format fails here.
                 if (fsList[i].Fs_Format.Trim() != String.Empty)
