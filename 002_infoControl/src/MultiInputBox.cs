@@ -35,7 +35,7 @@ namespace infoControl
             int DescriptionTop = 21;
             int TextValueTop = 21 + 44;
             // Each row is 78 px high. The label sits at 21 and the box at 65 inside the row.
-            int DeviceValue = 78;
+            int RowHeight = 78;
 
             for (int i = 0; i < InputCount; i++)
             {
@@ -63,18 +63,18 @@ namespace infoControl
                 this.panel1.Controls.Add(label);
                 this.panel1.Controls.Add(textBox);
 
-                DescriptionTop += DeviceValue;
-                TextValueTop += DeviceValue;
+                DescriptionTop += RowHeight;
+                TextValueTop += RowHeight;
 
                 // The designer size already holds one row, so only rows after the first make the
                 // form larger. Example: 3 rows add 156, giving a panel of 287 and buttons at top
                 // 312.
                 if (i > 0)
                 {
-                    this.panel1.Height += DeviceValue;
-                    this.Height += DeviceValue;
-                    this.btnlblSelect.Top += DeviceValue;
-                    this.btnlblCancel.Top += DeviceValue;
+                    this.panel1.Height += RowHeight;
+                    this.Height += RowHeight;
+                    this.btnlblSelect.Top += RowHeight;
+                    this.btnlblCancel.Top += RowHeight;
                 }
             }
 
