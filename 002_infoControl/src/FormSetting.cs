@@ -129,25 +129,25 @@ namespace infoControl
             FSetQuery.addCondition(p => p.Fs_Id, Compare.Equal, sysVariable.sysCom_Id);
             FSetQuery.addAnd();
             FSetQuery.addCondition(p => p.Fs_Isshow, Compare.Equal, "1");
-            List<CytaNex.BusinessLogic.BasicInterFace.Formsetting> FSetList = BusinessAgent.Method.DataQuery(FSetQuery).OrderBy(p => p.Fs_Columnindex).ToList();
+            List<CytaNex.BusinessLogic.BasicInterFace.Formsetting> layoutList = BusinessAgent.Method.DataQuery(FSetQuery).OrderBy(p => p.Fs_Columnindex).ToList();
 
             dataGridView1.AutoGenerateColumns = false;
-            for (int i = 0; i < FSetList.Count; i++)
+            for (int i = 0; i < layoutList.Count; i++)
             {
                 // A stored column name without its "lbl" prefix must match a property name on the
                 // nested Formsetting class. That property's type picks the column kind, and it is
                 // also the grid's DataPropertyName.
-                string desc = FSetList[i].Fs_Name.Replace("lbl", "");
+                string desc = layoutList[i].Fs_Name.Replace("lbl", "");
                 Type coltype = FSet.GetType().GetProperty(desc).PropertyType;
                 DataGridViewColumn dc;
                 // Boolean properties always get a check box column, whatever Fs_Columntype says.
                 // Otherwise the stored type text picks a check box, a combo box or, for anything
                 // else, a text box.
-                if (coltype == typeof(bool) || coltype == typeof(bool?) || FSetList[i].Fs_Columntype == "CheckBox")
+                if (coltype == typeof(bool) || coltype == typeof(bool?) || layoutList[i].Fs_Columntype == "CheckBox")
                 {
                     dc = new DataGridViewCheckBoxColumn();
                 }
-                else if (FSetList[i].Fs_Columntype == "ComboBox")
+                else if (layoutList[i].Fs_Columntype == "ComboBox")
                 {
                     dc = new DataGridViewComboBoxColumn();
                 }
@@ -155,13 +155,13 @@ namespace infoControl
                 {
                     dc = new DataGridViewTextBoxColumn();
                 }
-                dc.Name = FSetList[i].Fs_Name;
+                dc.Name = layoutList[i].Fs_Name;
                 dc.DataPropertyName = desc;
                 // The stored width is scaled for the form, e.g. 100 × WidthScale 1.25 gives 125.
-                dc.Width = (int)(FSetList[i].Fs_Width * this.WidthScale);
-                if (FSetList[i].Fs_Format.Trim() != string.Empty)
+                dc.Width = (int)(layoutList[i].Fs_Width * this.WidthScale);
+                if (layoutList[i].Fs_Format.Trim() != string.Empty)
                 {
-                    dc.DefaultCellStyle.Format = FSetList[i].Fs_Format.Trim();
+                    dc.DefaultCellStyle.Format = layoutList[i].Fs_Format.Trim();
                 }
                 if (dc is DataGridViewComboBoxColumn)
                 {
@@ -202,28 +202,28 @@ namespace infoControl
                 query.addAnd();
                 query.addCondition(p => p.Fs_Id, Compare.Equal, sysVariable.sysCom_Id);
 
-                QueryCondition<Nlanguagefk> langx = new QueryCondition<Nlanguagefk>();
+                QueryCondition<Nlanguagefk> qcLanguage = new QueryCondition<Nlanguagefk>();
                 for (int i = 0; i < DescTable.Count(); i++)
                 {
-                    if (langx.getPredicate() != string.Empty)
+                    if (qcLanguage.getPredicate() != string.Empty)
                     {
-                        langx.addOr();
+                        qcLanguage.addOr();
                     }
-                    langx.addCondition(p => p.Nlf_Table, Compare.Equal, DescTable[i]);
+                    qcLanguage.addCondition(p => p.Nlf_Table, Compare.Equal, DescTable[i]);
                 }
                 // With no DescTable entries the predicate would be empty. The always-true "1" == 1
                 // condition is added so the language query still has a condition and is not
                 // narrowed to any table.
-                if (langx.getPredicate() == string.Empty)
+                if (qcLanguage.getPredicate() == string.Empty)
                 {
-                    langx.addCondition("1", Compare.Equal, 1);
+                    qcLanguage.addCondition("1", Compare.Equal, 1);
                 }
 
                 // This is a left join on the name without "lbl", ignoring case. Settings with no
                 // translation in the user's language keep an empty Fs_Desc instead of being
                 // dropped.
                 FSetList = (from a in BusinessAgent.Method.DataQuery(query)
-                            join g in BusinessAgent.Method.GetSpecifiedLanguage(sysVariable.sysEmp_Language, langx) on a.Fs_Name.Replace("lbl", "").ToLower() equals g.Name.ToLower() into gg
+                            join g in BusinessAgent.Method.GetSpecifiedLanguage(sysVariable.sysEmp_Language, qcLanguage) on a.Fs_Name.Replace("lbl", "").ToLower() equals g.Name.ToLower() into gg
                             from c in gg.DefaultIfEmpty()
                             select new Formsetting
                             {
@@ -274,14 +274,14 @@ namespace infoControl
 
         private void NewData()
         {
-            Formsetting dv = FSetList.OrderByDescending(p => p.Fs_Columnindex).FirstOrDefault();
+            Formsetting last = FSetList.OrderByDescending(p => p.Fs_Columnindex).FirstOrDefault();
             NewFSet = new NewFormsetting();
             NewFSet.Init();
             NewFSet.Fs_Formid = SettingId;
             NewFSet.Fs_Id = sysVariable.sysCom_Id;
             // The new row goes after the highest column index, e.g. a highest index of 7 gives 8.
             // An empty list starts at 0, and a null highest index stays null.
-            NewFSet.Fs_Columnindex = dv == null ? 0 : dv.Fs_Columnindex == null ? null : dv.Fs_Columnindex + 1;
+            NewFSet.Fs_Columnindex = last == null ? 0 : last.Fs_Columnindex == null ? null : last.Fs_Columnindex + 1;
 
             BindData(NewFSet);
         }
