@@ -305,9 +305,8 @@ namespace infoControl
                         }
 
                         //改變Column Height
-                        int crlHeight = (int)(CrlRowHeight[this.gridcounter] * HeightScale);
                         // The stored value is the row template height, and it goes back there.
-                        grid.RowTemplate.Height = crlHeight;
+                        grid.RowTemplate.Height = (int)(CrlRowHeight[this.gridcounter] * HeightScale);
 
                         this.gridcounter++;
                     }
