@@ -267,9 +267,9 @@ namespace infoControl
             }
         }
 
-        private void BindData(object obj)
+        private void BindData(object dataSource)
         {
-            AutoDataBind(obj, panel1);
+            AutoDataBind(dataSource, panel1);
         }
 
         private void NewData()
