@@ -1,7 +1,5 @@
 using System;
 using System.Linq;
-using Class = System.Data.Linq.Mapping;
-using Data = System.Data.Linq;
 using CytaNex.DataAccess;
 using System.Data.Linq.Mapping;
 using System.Data.Linq;
