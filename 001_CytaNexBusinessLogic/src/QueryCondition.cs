@@ -46,16 +46,14 @@ namespace CytaNex.BusinessLogic
             // attribute[0] throw.
             MemberInfo memInfo = typeof(Compare).GetMember(compare.ToString())[0];
             object[] attribute = memInfo.GetCustomAttributes(typeof(EnumToCSharpAttribute), false);
-            string retstr = ((EnumToCSharpAttribute)attribute[0]).CSharp;
-            return retstr;
+            return ((EnumToCSharpAttribute)attribute[0]).CSharp;
         }
 
         private string GetEnumAttribute(Event eventenum)
         {
             MemberInfo memInfo = typeof(Event).GetMember(eventenum.ToString())[0];
             object[] attribute = memInfo.GetCustomAttributes(typeof(EnumToCSharpAttribute), false);
-            string retstr = ((EnumToCSharpAttribute)attribute[0]).CSharp;
-            return retstr;
+            return ((EnumToCSharpAttribute)attribute[0]).CSharp;
         }
 
         private List<Event> _sequenceevent = new List<Event>();
@@ -114,18 +112,12 @@ namespace CytaNex.BusinessLogic
 
         public string getPredicate()
         {
-            string retvalue = string.Empty;
-            retvalue = getPredicate(false);
-
-            return retvalue;
+            return getPredicate(false);
         }
 
         public string getEntityPredicate()
         {
-            string retvalue = string.Empty;
-            retvalue = getPredicate(true);
-
-            return retvalue;
+            return getPredicate(true);
 
         }
 
