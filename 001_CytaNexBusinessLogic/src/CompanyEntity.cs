@@ -678,7 +678,7 @@ namespace CytaNex.BusinessLogic
         {
             // Stays null only if the query throws, and in that case the catch rethrows, so callers
             // never receive null from this method.
-            IQueryable<CompanyEntity> o = null;
+            IQueryable<CompanyEntity> queryResult = null;
             try
             {
                 using (DataAccessInterFace DA = new DataAccessInterFace())
@@ -687,7 +687,7 @@ namespace CytaNex.BusinessLogic
                     // deferred IQueryable returned without it would be enumerated after the using
                     // block disposed the connection. AsQueryable only wraps the in-memory list, so
                     // further LINQ on the result runs in memory, not as SQL.
-                    o = DA.GetTable<CompanyEntity>().Select(data => data).ToList().AsQueryable();
+                    queryResult = DA.GetTable<CompanyEntity>().Select(data => data).ToList().AsQueryable();
                 }
             }
             catch (Exception ex)
@@ -697,7 +697,7 @@ namespace CytaNex.BusinessLogic
                 // text survives, after a fixed prefix and a CRLF.
                 throw new Exception("取得所有公司基本資料發生問題(Entity)" + "\r\n" + ex.Message);
             }
-            return o;
+            return queryResult;
         }
         /// <summary>
         /// 組自訂查詢式
@@ -709,7 +709,7 @@ namespace CytaNex.BusinessLogic
         {
             // As in the parameterless overload, null is returned only if the catch is skipped,
             // which cannot happen on failure because the catch always throws.
-            IQueryable<CompanyEntity> o = null;
+            IQueryable<CompanyEntity> queryResult = null;
             try
             {
                 using (DataAccessInterFace DA = new DataAccessInterFace())
@@ -721,7 +721,7 @@ namespace CytaNex.BusinessLogic
                     // when the expression is parsed, before SQL is sent, and lands in the catch
                     // below. ToList materialises inside the using block for the same reason as
                     // above.
-                    o = (DA.GetTable<CompanyEntity>().Where(predicate, values)).ToList().AsQueryable();
+                    queryResult = (DA.GetTable<CompanyEntity>().Where(predicate, values)).ToList().AsQueryable();
                 }
             }
             catch (Exception ex)
@@ -731,7 +731,7 @@ namespace CytaNex.BusinessLogic
                 // appended text.
                 throw new Exception("取得單一公司基本資料發生問題" + "\r\n" + ex.Message);
             }
-            return o;
+            return queryResult;
         }
 
         #endregion
