@@ -62,13 +62,13 @@ namespace CytaNex.BusinessLogic
         /// <returns></returns>
         public static bool Insert(Entity entity)
         {
-            bool flag = false;
+            bool success = false;
             try
             {
                 string PropertyName = "";
-                // flag also carries the required-field result, so a false here ends in the throw
+                // success also carries the required-field result, so a false here ends in the throw
                 // before any database work.
-                if (!(flag = CheckPropertyNotEmpty<Entity>(entity, ref PropertyName)))
+                if (!(success = CheckPropertyNotEmpty<Entity>(entity, ref PropertyName)))
                     throw new Exception(BusinessAgent.Method.GetLanguage(PropertyName) + " " + BusinessAgent.Method.GetLanguage("msg0015") + " !!");
                 if (isVerifyEntityFieldLengthLimit(entity))
                 {
@@ -83,7 +83,7 @@ namespace CytaNex.BusinessLogic
                             // property order and on the entity having such a property.
                             string CompanyField = entity.GetType().GetProperties()[0].Name.Split('_')[0] + "_Id";
                             var list = db.GetTable<CompanyEntity>().ToList();
-                            // One copy is inserted per company row. flag keeps only the result of
+                            // One copy is inserted per company row. success keeps only the result of
                             // the last insert, and with no companies it stays true from the checks
                             // without writing anything.
                             for (int i = 0; i < list.Count(); i++)
@@ -96,12 +96,12 @@ namespace CytaNex.BusinessLogic
                                     entity_new.GetType().GetProperty(p.Name).SetValue(entity_new, p.GetValue(entity, null), null);
                                 }
                                 entity_new.GetType().GetProperty(CompanyField).SetValue(entity_new, list[i].Com_Id, null);
-                                flag = db.Insert(entity_new);
+                                success = db.Insert(entity_new);
                             }
                         }
                         else
                         {
-                            flag = db.Insert(entity);
+                            success = db.Insert(entity);
                         }
 
                     }
@@ -121,7 +121,7 @@ namespace CytaNex.BusinessLogic
                 throw new Exception(errsg.Message);
             }
 
-            return flag;
+            return success;
         }
 
         /// <summary>
@@ -132,32 +132,32 @@ namespace CytaNex.BusinessLogic
             where DetailsEntity : List<object>
         {
 
-            bool flag = false;
+            bool success = false;
             try
             {
                 string PropertyName = "";
-                if (!(flag = CheckPropertyNotEmpty<Entity>(Master, ref PropertyName)))
+                if (!(success = CheckPropertyNotEmpty<Entity>(Master, ref PropertyName)))
                     throw new Exception(BusinessAgent.Method.GetLanguage(PropertyName) + " " + BusinessAgent.Method.GetLanguage("msg0015") + " !!");
 
                 foreach (var Detail_entity in Details)
                     foreach (var item in Detail_entity)
                     {
-                        if (!(flag = CheckPropertyNotEmpty<object>(item, ref PropertyName)))
+                        if (!(success = CheckPropertyNotEmpty<object>(item, ref PropertyName)))
                             throw new Exception(BusinessAgent.Method.GetLanguage(PropertyName) + " " + BusinessAgent.Method.GetLanguage("msg0015") + " !!");
-                        if (!(flag = isVerifyEntityFieldLengthLimit(item)))
+                        if (!(success = isVerifyEntityFieldLengthLimit(item)))
                             throw new Exception(BusinessAgent.Method.GetLanguage("msg0025") + "(" + ErrorMessage + ")");
                     }
-                // The assignment inside the if sets flag, so the inner if (flag) is always true
+                // The assignment inside the if sets success, so the inner if (success) is always true
                 // when reached.
-                if (flag = isVerifyEntityFieldLengthLimit(Master))
+                if (success = isVerifyEntityFieldLengthLimit(Master))
                 {
-                    if (flag)
+                    if (success)
                     {
                         using (DataAccessInterFace db = new DataAccessInterFace())
                         {
                             // Details are cast to List<object>[] for the data layer's
                             // master-detail insert.
-                            flag = db.Insert(Master, (List<object>[])Details);
+                            success = db.Insert(Master, (List<object>[])Details);
                         }
                     }
                 }
@@ -173,7 +173,7 @@ namespace CytaNex.BusinessLogic
                 throw new Exception(errsg.Message);
             }
 
-            return flag;
+            return success;
         }
         /// <summary>
         /// 修改資料
@@ -182,11 +182,11 @@ namespace CytaNex.BusinessLogic
         /// <returns></returns>
         public static bool Update(Entity entity)
         {
-            bool flag = false;
+            bool success = false;
             try
             {
                 string PropertyName = "";
-                if (!(flag = CheckPropertyNotEmpty<Entity>(entity, ref PropertyName)))
+                if (!(success = CheckPropertyNotEmpty<Entity>(entity, ref PropertyName)))
                     throw new Exception(BusinessAgent.Method.GetLanguage(PropertyName) + " " + BusinessAgent.Method.GetLanguage("msg0015") + " !!");
                 if (isVerifyEntityFieldLengthLimit(entity))
                 {
@@ -208,12 +208,12 @@ namespace CytaNex.BusinessLogic
                                     entity_new.GetType().GetProperty(p.Name).SetValue(entity_new, p.GetValue(entity, null), null);
                                 }
                                 entity_new.GetType().GetProperty(CompanyField).SetValue(entity_new, list[i].Com_Id, null);
-                                flag = db.Update(entity_new);
+                                success = db.Update(entity_new);
                             }
                         }
                         else
                         {
-                            flag = db.Update(entity);
+                            success = db.Update(entity);
                         }
                     }
                 }
@@ -228,7 +228,7 @@ namespace CytaNex.BusinessLogic
                     throw new Exception(BusinessAgent.Method.GetLanguage("msg0026"));
                 throw new Exception(errsg.Message);
             }
-            return flag;
+            return success;
         }
         /// <summary>
         /// 修改主從檔
@@ -238,11 +238,11 @@ namespace CytaNex.BusinessLogic
         /// <returns></returns>
         public static bool Update(Entity Master, params KeyValuePair<string, List<object>>[] Details)
         {
-            bool flag = false;
+            bool success = false;
             try
             {
                 string PropertyName = "";
-                if (!(flag = CheckPropertyNotEmpty<Entity>(Master, ref PropertyName)))
+                if (!(success = CheckPropertyNotEmpty<Entity>(Master, ref PropertyName)))
                     throw new Exception(BusinessAgent.Method.GetLanguage(PropertyName) + " " + BusinessAgent.Method.GetLanguage("msg0015") + " !!");
 
                 // Details here pair a string key with a list. Only the lists are checked here, and
@@ -250,18 +250,18 @@ namespace CytaNex.BusinessLogic
                 foreach (var Detail_entity in Details)
                     foreach (var item in Detail_entity.Value)
                     {
-                        if (!(flag = CheckPropertyNotEmpty<object>(item, ref PropertyName)))
+                        if (!(success = CheckPropertyNotEmpty<object>(item, ref PropertyName)))
                             throw new Exception(BusinessAgent.Method.GetLanguage(PropertyName) + " " + BusinessAgent.Method.GetLanguage("msg0015") + " !!");
-                        if (!(flag = isVerifyEntityFieldLengthLimit(item)))
+                        if (!(success = isVerifyEntityFieldLengthLimit(item)))
                             throw new Exception(BusinessAgent.Method.GetLanguage("msg0025") + "(" + ErrorMessage + ")");
                     }
-                if (flag = isVerifyEntityFieldLengthLimit(Master))
+                if (success = isVerifyEntityFieldLengthLimit(Master))
                 {
-                    if (flag)
+                    if (success)
                     {
                         using (DataAccessInterFace db = new DataAccessInterFace())
                         {
-                            flag = db.Update(Master, Details);
+                            success = db.Update(Master, Details);
                         }
                     }
                 }
@@ -274,7 +274,7 @@ namespace CytaNex.BusinessLogic
                     throw new Exception(BusinessAgent.Method.GetLanguage("msg0026"));
                 throw new Exception(errsg.Message);
             }
-            return flag;
+            return success;
         }
         /// <summary>
         /// 刪除資料
@@ -283,7 +283,7 @@ namespace CytaNex.BusinessLogic
         /// <returns></returns>
         public static bool Delete(Entity entity)
         {
-            bool flag = false;
+            bool success = false;
             try
             {
                 using (DataAccessInterFace db = new DataAccessInterFace())
@@ -302,12 +302,12 @@ namespace CytaNex.BusinessLogic
                                 entity_new.GetType().GetProperty(p.Name).SetValue(entity_new, p.GetValue(entity, null), null);
                             }
                             entity_new.GetType().GetProperty(CompanyField).SetValue(entity_new, list[i].Com_Id, null);
-                            flag = db.Delete(entity_new);
+                            success = db.Delete(entity_new);
                         }
                     }
                     else
                     {
-                        flag = db.Delete(entity);
+                        success = db.Delete(entity);
                     }
                 }
             }
@@ -316,7 +316,7 @@ namespace CytaNex.BusinessLogic
                 throw new Exception(errsg.Message);
             }
 
-            return flag;
+            return success;
         }
         /// <summary>
         /// 刪除主從檔
@@ -326,14 +326,14 @@ namespace CytaNex.BusinessLogic
         /// <returns></returns>
         public static bool Delete(Entity Master, params KeyValuePair<string, List<object>>[] Details)
         {
-            bool flag = false;
+            bool success = false;
             try
             {
                 using (DataAccessInterFace db = new DataAccessInterFace())
                 {
                     // Master-detail delete skips the sync check and the field checks. It only
                     // forwards to the data layer.
-                    flag = db.Delete(Master, Details);
+                    success = db.Delete(Master, Details);
                 }
             }
             catch (Exception errsg)
@@ -341,7 +341,7 @@ namespace CytaNex.BusinessLogic
                 throw new Exception(errsg.Message);
             }
 
-            return flag;
+            return success;
         }
         /// <summary>
         /// 刪除資料 Delete(a=>1==1)
