@@ -512,10 +512,10 @@ namespace CytaNex.BusinessLogic
                 // NULL" gives 20. For "max", TryParse fails and the limit is 0.
                 if (dt.Contains("char"))
                 {
-                    var a = dt.IndexOf("(");
-                    var b = dt.IndexOf(")");
-                    var c = dt.Substring(a + 1, (b - a - 1));
-                    int.TryParse(c, out result);
+                    var open = dt.IndexOf("(");
+                    var close = dt.IndexOf(")");
+                    var lengthText = dt.Substring(open + 1, (close - open - 1));
+                    int.TryParse(lengthText, out result);
                 }
             }
             return result;
