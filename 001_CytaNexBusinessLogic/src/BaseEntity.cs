@@ -155,9 +155,9 @@ namespace CytaNex.BusinessLogic
                     {
                         using (DataAccessInterFace db = new DataAccessInterFace())
                         {
-                            // Details are cast to List<object>[] for the data layer's
+                            // Details go as List<object>[] to the data layer's
                             // master-detail insert.
-                            success = db.Insert(Master, (List<object>[])Details);
+                            success = db.Insert(Master, Details);
                         }
                     }
                 }
