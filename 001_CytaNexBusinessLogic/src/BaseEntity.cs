@@ -500,8 +500,8 @@ namespace CytaNex.BusinessLogic
         {
             int result = 0;
             Type type = entityobj.GetType();
-            var pType = type.GetProperty(field);
-            var ca = (ColumnAttribute)pType.GetCustomAttributes(typeof(ColumnAttribute), true).FirstOrDefault();
+            var property = type.GetProperty(field);
+            var ca = (ColumnAttribute)property.GetCustomAttributes(typeof(ColumnAttribute), true).FirstOrDefault();
             // This throws when the property has no ColumnAttribute, so every string property
             // checked must be mapped.
             string dt = ca.DbType;
@@ -532,13 +532,13 @@ namespace CytaNex.BusinessLogic
             // A field with no parsed length throws rather than being cut to nothing.
             if (entitylength == 0) throw new ApplicationException("屬性名稱:" + field + " 沒有設置長度");
             Type type = entityobj.GetType();
-            var pType = type.GetProperty(field);
+            var property = type.GetProperty(field);
             if (value.Length > entitylength)
             {
-                pType.SetValue(entityobj, value.Substring(0, entitylength), null);
+                property.SetValue(entityobj, value.Substring(0, entitylength), null);
             }
             else
-                pType.SetValue(entityobj, value, null);
+                property.SetValue(entityobj, value, null);
         }
         #endregion
     }
