@@ -34,44 +34,39 @@ namespace CytaNex.BusinessLogic.BasicInterFace
 			get { return this._cact_id; }
 		}
 
-		/// <summary>
-		/// Backing field names differ from the property names they serve (_Cact_Name backs
-		/// Cact_Paybank, _Cact_Sname backs Cact_Branch and so on); anything that reads the fields
-		/// by name must follow the property they back, not the field name.
-		/// </summary>
-		private string _Cact_Name;
+		private string _cact_paybank;
 		public string Cact_Paybank
 		{
-			get { return this._Cact_Name; }
-			set { this._Cact_Name = value; }
+			get { return this._cact_paybank; }
+			set { this._cact_paybank = value; }
 		}
 
-		private string _Cact_Sname;
+		private string _cact_branch;
 		public string Cact_Branch
 		{
-			get { return this._Cact_Sname; }
-			set { this._Cact_Sname = value; }
+			get { return this._cact_branch; }
+			set { this._cact_branch = value; }
 		}
 
-		private string _Cact_Country;
+		private string _cact_branchname;
 		public string Cact_Branchname
 		{
-			get { return this._Cact_Country; }
-			set { this._Cact_Country = value; }
+			get { return this._cact_branchname; }
+			set { this._cact_branchname = value; }
 		}
 
-		private string _Cact_Corpno;
+		private string _cact_swiftcode;
 		public string Cact_Swiftcode
 		{
-			get { return this._Cact_Corpno; }
-			set { this._Cact_Corpno = value; }
+			get { return this._cact_swiftcode; }
+			set { this._cact_swiftcode = value; }
 		}
 
-		private string _Cact_Typeperson;
+		private string _cact_currency;
 		public string Cact_Currency
 		{
-			get { return this._Cact_Typeperson; }
-			set { this._Cact_Typeperson = value; }
+			get { return this._cact_currency; }
+			set { this._cact_currency = value; }
 		}
 
 		public Corpaccount()
