@@ -20,10 +20,10 @@ namespace CytaNex.BusinessLogic {
                     // ToList runs the query while the data context is still open. Without it, the
                     // returned IQueryable would be enumerated after the using block has disposed
                     // the context and would fail.
-                    var data1 = from data in db.GetTable<BankEntity>() select data;
+                    var query = from data in db.GetTable<BankEntity>() select data;
                     // The result is an in-memory list wrapped with AsQueryable. Further Where or
                     // OrderBy calls on it run in memory, not in SQL.
-                    result = data1.ToList().AsQueryable();
+                    result = query.ToList().AsQueryable();
                 }
             }
             catch (Exception e) { throw new Exception("取得所有銀行帳戶基本資料發生問題(Entity)\r\n" + e.Message); }

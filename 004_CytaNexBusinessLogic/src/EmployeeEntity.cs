@@ -1151,7 +1151,7 @@ namespace CytaNex.BusinessLogic
         /// </summary>
         public static bool Delete(EmployeeEntity emp)
         {
-            bool flag = false;
+            bool result = false;
             try
             {
                 // The data access object is disposed when the block ends, whether it ends normally
@@ -1185,7 +1185,7 @@ namespace CytaNex.BusinessLogic
                     }
                     // This is reached only when both delete calls return without throwing. Any
                     // failure leaves through the catch, so this method never returns false.
-                    flag = true;
+                    result = true;
                 }
             }
             catch (Exception ex)
@@ -1197,7 +1197,7 @@ namespace CytaNex.BusinessLogic
                 // exception types from here.
                 throw new Exception("刪除失敗 !!" + "\r\n" + ex.Message);
             }
-            return flag;
+            return result;
         }
     }
 }
