@@ -1160,7 +1160,7 @@ namespace CytaNex.BusinessLogic
                 {
                     // The setting is read once per call, before either delete, so both deletes in
                     // this call use the same branch even if the setting changes meanwhile.
-                    if (BaseEntity<EmployeeEntity>.CheckIsSync("Employee"))
+                    if (CheckIsSync("Employee"))
                     {
                         // The employee row is removed before its salary items. The two deletes are
                         // separate calls, and whether they share one transaction depends on
