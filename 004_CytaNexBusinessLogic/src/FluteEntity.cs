@@ -136,7 +136,7 @@ namespace CytaNex.BusinessLogic
         }
         /// <summary>
         /// The spl values come in numbered sets of three: Stdspl, Fspl and Dspl, each with 1 to 3.
-        /// The shown code gives no rule linking one set to another.
+        /// Nothing here links one set to another.
         /// </summary>
         [Column(DbType = "Decimal(16,6) NOT NULL", UpdateCheck = UpdateCheck.Never)]
         public decimal Flute_Stdspl1

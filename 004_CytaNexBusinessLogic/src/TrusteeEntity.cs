@@ -15,8 +15,7 @@ namespace CytaNex.BusinessLogic
     class TrusteeEntity : BaseEntity<TrusteeEntity>
     {   
         /// <summary>
-        /// Existing comment says this holds the employee code, not the name; GetUserList matches it
-        /// against Emp_Uid.
+        /// Holds the employee code, not the name; GetUserList matches it against Emp_Uid.
         /// </summary>
         private string _Trt_Emp;//員工代號而不是姓名
         private string _Trt_Module;//模組

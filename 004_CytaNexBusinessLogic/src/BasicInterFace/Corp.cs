@@ -238,9 +238,6 @@ namespace CytaNex.BusinessLogic.BasicInterFace
             get { return _corp_stop; }
             set { _corp_stop = value; }
         }
-        /// <summary>
-        /// No label given; kept as free text like the other fields.
-        /// </summary>
         private string _corp_sumno;
         public string Corp_Sumno
         {
