@@ -77,7 +77,6 @@ namespace CytaNex.BusinessLogic
                         //確定要寫入的TABLE 是否需要 同各公司同步
                         if (CheckIsSync(entity.GetType().Name.Replace("Entity", "")))
                         {
-                            Entity entity_new;
                             // The company field is built from the prefix of the first reflected
                             // property, e.g. "Cus_Name" gives "Cus_Id". This relies on that
                             // property order and on the entity having such a property.
@@ -87,17 +86,7 @@ namespace CytaNex.BusinessLogic
                             // the last insert, and with no companies it stays true from the checks
                             // without writing anything.
                             for (int i = 0; i < list.Count(); i++)
-                            {
-                                // A fresh entity is filled for each company so that each copy sent
-                                // to db.Insert is its own object with its own company key.
-                                entity_new = new Entity();
-                                foreach (var p in entity.GetType().GetProperties())
-                                {
-                                    entity_new.GetType().GetProperty(p.Name).SetValue(entity_new, p.GetValue(entity, null), null);
-                                }
-                                entity_new.GetType().GetProperty(CompanyField).SetValue(entity_new, list[i].Com_Id, null);
-                                success = db.Insert(entity_new);
-                            }
+                                success = db.Insert(CopyForCompany(entity, CompanyField, list[i].Com_Id));
                         }
                         else
                         {
@@ -197,19 +186,10 @@ namespace CytaNex.BusinessLogic
                         {
                             // As in Insert, a fresh copy is updated for each company, so the
                             // caller's entity keeps its own company id.
-                            Entity entity_new;
                             string CompanyField = entity.GetType().GetProperties()[0].Name.Split('_')[0] + "_Id";
                             var list = db.GetTable<CompanyEntity>().ToList();
                             for (int i = 0; i < list.Count(); i++)
-                            {
-                                entity_new = new Entity();
-                                foreach (var p in entity.GetType().GetProperties())
-                                {
-                                    entity_new.GetType().GetProperty(p.Name).SetValue(entity_new, p.GetValue(entity, null), null);
-                                }
-                                entity_new.GetType().GetProperty(CompanyField).SetValue(entity_new, list[i].Com_Id, null);
-                                success = db.Update(entity_new);
-                            }
+                                success = db.Update(CopyForCompany(entity, CompanyField, list[i].Com_Id));
                         }
                         else
                         {
@@ -291,19 +271,10 @@ namespace CytaNex.BusinessLogic
                     //確定要寫入的TABLE 是否需要 同各公司同步
                     if (CheckIsSync(entity.GetType().Name.Replace("Entity", "")))
                     {
-                        Entity entity_new;
                         string CompanyField = entity.GetType().GetProperties()[0].Name.Split('_')[0] + "_Id";
                         var list = db.GetTable<CompanyEntity>().ToList();
                         for (int i = 0; i < list.Count(); i++)
-                        {
-                            entity_new = new Entity();
-                            foreach (var p in entity.GetType().GetProperties())
-                            {
-                                entity_new.GetType().GetProperty(p.Name).SetValue(entity_new, p.GetValue(entity, null), null);
-                            }
-                            entity_new.GetType().GetProperty(CompanyField).SetValue(entity_new, list[i].Com_Id, null);
-                            success = db.Delete(entity_new);
-                        }
+                            success = db.Delete(CopyForCompany(entity, CompanyField, list[i].Com_Id));
                     }
                     else
                     {
@@ -402,6 +373,21 @@ namespace CytaNex.BusinessLogic
             return GetData("1=@0", 1);
         }
         #region 基礎工具
+        /// <summary>
+        /// A fresh entity filled from entity property by property, with its company field set to
+        /// comId, so that each copy written for a synced table is its own object with its own
+        /// company key.
+        /// </summary>
+        private static Entity CopyForCompany(Entity entity, string CompanyField, string comId)
+        {
+            Entity entity_new = new Entity();
+            foreach (var p in entity.GetType().GetProperties())
+            {
+                entity_new.GetType().GetProperty(p.Name).SetValue(entity_new, p.GetValue(entity, null), null);
+            }
+            entity_new.GetType().GetProperty(CompanyField).SetValue(entity_new, comId, null);
+            return entity_new;
+        }
         /// <summary>
         /// 檢查資料記錄是否填寫資料
         /// </summary>
